@@ -165,7 +165,7 @@ namespace xPrintActiveX
     /// control's type library or the call fails at run time.
     /// </summary>
     [ComImport, TypeLibType((short) 0x1040), Guid("29FACCD0-D435-46D7-907F-DC9DB6F47E6A")]
-    public interface IxPrint
+    public partial interface IxPrint
     {
         /// <summary>
         /// DispId -552 is the standard dispatch id for the About box.
