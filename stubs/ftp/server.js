@@ -1,0 +1,23 @@
+// Stand-in for the update FTP server ftp.soldadex.example: serves a folder whose
+// 90-SERVICEITECK/ holds the version zips (<major>.<minor>.<patch>.zip).
+// Usage: node server.js <root folder>   (port: FTP_PORT, default 21; login: FTP_USER / FTP_PASSWORD,
+// default the ones the service sends)
+const FtpSrv = require('ftp-srv');
+const bunyan = require('bunyan');
+
+const root = process.argv[2] || __dirname + '/root';
+const user = process.env.FTP_USER || '<FTP_USER>';
+const password = process.env.FTP_PASSWORD || '<FTP_PASSWORD>';
+const ftp = new FtpSrv({
+  url: 'ftp://0.0.0.0:' + (process.env.FTP_PORT || 21),
+  pasv_url: '127.0.0.1',
+  pasv_min: 30000,
+  pasv_max: 30100,
+  log: bunyan.createLogger({ name: 'ftp-standin', level: 'info' }),
+});
+ftp.on('login', ({ username, password: pwd }, resolve, reject) => {
+  console.log(new Date().toISOString(), 'login', username);
+  if (username === user && pwd === password) resolve({ root });
+  else reject(new Error('bad login'));
+});
+ftp.listen().then(() => console.log(new Date().toISOString(), 'serving', root));
