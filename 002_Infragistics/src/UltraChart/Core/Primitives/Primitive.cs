@@ -1,0 +1,9 @@
+namespace Infragistics.UltraChart.Core.Primitives
+{
+    /// <summary>
+    /// Base of the shapes a chart draws.
+    /// </summary>
+    public class Primitive
+    {
+    }
+}

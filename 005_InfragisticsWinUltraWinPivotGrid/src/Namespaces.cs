@@ -1,0 +1,2 @@
+// Named by the using lines of ColumnDropAreaUIElement.cs; holds no type here.
+namespace Infragistics.Shared { }
