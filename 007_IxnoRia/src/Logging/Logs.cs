@@ -19,6 +19,9 @@ namespace IxnoRia.Logging
         public const int LOG_ERROR = 1;
         public const int LOG_BASIC = 2;
         public const int LOG_VERBOSE = 3;
+        public const int ERROR = LOG_ERROR;
+        public const int DEBUG = LOG_VERBOSE;
+        public const int INFOTECH = LOG_VERBOSE;
 
         /// <summary>
         /// Indexed by the LOG_ constants, so LOGGING_LEVEL must stay within 0 to 3 for the setter's
