@@ -107,84 +107,84 @@ namespace QuateTia.Vente {
                 this.EndInit();
             }
 
-            public DataColumn Rowid_Column { get { return this.columnRowid_; } }
-            public DataColumn CLEColumn { get { return this.columnCLE; } }
-            public DataColumn CODE_PROMOColumn { get { return this.columnCODE_PROMO; } }
-            public DataColumn DEVISEColumn { get { return this.columnDEVISE; } }
-            public DataColumn DIVISEURColumn { get { return this.columnDIVISEUR; } }
-            public DataColumn DIVISEURACHColumn { get { return this.columnDIVISEURACH; } }
-            public DataColumn FRAISColumn { get { return this.columnFRAIS; } }
-            public DataColumn FRAIS2Column { get { return this.columnFRAIS2; } }
-            public DataColumn HTPUB_EUROColumn { get { return this.columnHTPUB_EURO; } }
-            public DataColumn HTPUB_LOCALColumn { get { return this.columnHTPUB_LOCAL; } }
-            public DataColumn HT_EUROColumn { get { return this.columnHT_EURO; } }
-            public DataColumn HT_LOCALColumn { get { return this.columnHT_LOCAL; } }
-            public DataColumn ORDREColumn { get { return this.columnORDRE; } }
-            public DataColumn PANColumn { get { return this.columnPAN; } }
-            public DataColumn PORTColumn { get { return this.columnPORT; } }
-            public DataColumn _PVHT_E_1Column { get { return this._columnPVHT_E_1; } }
-            public DataColumn _PVHT_E_2Column { get { return this._columnPVHT_E_2; } }
-            public DataColumn _PVHT_E_3Column { get { return this._columnPVHT_E_3; } }
-            public DataColumn _PVHT_E_4Column { get { return this._columnPVHT_E_4; } }
-            public DataColumn _PVHT_E_5Column { get { return this._columnPVHT_E_5; } }
-            public DataColumn _PVHT_E_6Column { get { return this._columnPVHT_E_6; } }
-            public DataColumn _PVHT_E_7Column { get { return this._columnPVHT_E_7; } }
-            public DataColumn _PVHT_E_8Column { get { return this._columnPVHT_E_8; } }
-            public DataColumn _PVHT_E_9Column { get { return this._columnPVHT_E_9; } }
-            public DataColumn _PVHT_E_10Column { get { return this._columnPVHT_E_10; } }
-            public DataColumn _PVHT_L_1Column { get { return this._columnPVHT_L_1; } }
-            public DataColumn _PVHT_L_2Column { get { return this._columnPVHT_L_2; } }
-            public DataColumn _PVHT_L_3Column { get { return this._columnPVHT_L_3; } }
-            public DataColumn _PVHT_L_4Column { get { return this._columnPVHT_L_4; } }
-            public DataColumn _PVHT_L_5Column { get { return this._columnPVHT_L_5; } }
-            public DataColumn _PVHT_L_6Column { get { return this._columnPVHT_L_6; } }
-            public DataColumn _PVHT_L_7Column { get { return this._columnPVHT_L_7; } }
-            public DataColumn _PVHT_L_8Column { get { return this._columnPVHT_L_8; } }
-            public DataColumn _PVHT_L_9Column { get { return this._columnPVHT_L_9; } }
-            public DataColumn _PVHT_L_10Column { get { return this._columnPVHT_L_10; } }
-            public DataColumn _PVTTC_E_1Column { get { return this._columnPVTTC_E_1; } }
-            public DataColumn _PVTTC_E_2Column { get { return this._columnPVTTC_E_2; } }
-            public DataColumn _PVTTC_E_3Column { get { return this._columnPVTTC_E_3; } }
-            public DataColumn _PVTTC_E_4Column { get { return this._columnPVTTC_E_4; } }
-            public DataColumn _PVTTC_E_5Column { get { return this._columnPVTTC_E_5; } }
-            public DataColumn _PVTTC_E_6Column { get { return this._columnPVTTC_E_6; } }
-            public DataColumn _PVTTC_E_7Column { get { return this._columnPVTTC_E_7; } }
-            public DataColumn _PVTTC_E_8Column { get { return this._columnPVTTC_E_8; } }
-            public DataColumn _PVTTC_E_9Column { get { return this._columnPVTTC_E_9; } }
-            public DataColumn _PVTTC_E_10Column { get { return this._columnPVTTC_E_10; } }
-            public DataColumn _PVTTC_L_1Column { get { return this._columnPVTTC_L_1; } }
-            public DataColumn _PVTTC_L_2Column { get { return this._columnPVTTC_L_2; } }
-            public DataColumn _PVTTC_L_3Column { get { return this._columnPVTTC_L_3; } }
-            public DataColumn _PVTTC_L_4Column { get { return this._columnPVTTC_L_4; } }
-            public DataColumn _PVTTC_L_5Column { get { return this._columnPVTTC_L_5; } }
-            public DataColumn _PVTTC_L_6Column { get { return this._columnPVTTC_L_6; } }
-            public DataColumn _PVTTC_L_7Column { get { return this._columnPVTTC_L_7; } }
-            public DataColumn _PVTTC_L_8Column { get { return this._columnPVTTC_L_8; } }
-            public DataColumn _PVTTC_L_9Column { get { return this._columnPVTTC_L_9; } }
-            public DataColumn _PVTTC_L_10Column { get { return this._columnPVTTC_L_10; } }
-            public DataColumn QTE_1Column { get { return this.columnQTE_1; } }
-            public DataColumn QTE_2Column { get { return this.columnQTE_2; } }
-            public DataColumn QTE_3Column { get { return this.columnQTE_3; } }
-            public DataColumn QTE_4Column { get { return this.columnQTE_4; } }
-            public DataColumn QTE_5Column { get { return this.columnQTE_5; } }
-            public DataColumn QTE_6Column { get { return this.columnQTE_6; } }
-            public DataColumn QTE_7Column { get { return this.columnQTE_7; } }
-            public DataColumn QTE_8Column { get { return this.columnQTE_8; } }
-            public DataColumn QTE_9Column { get { return this.columnQTE_9; } }
-            public DataColumn QTE_10Column { get { return this.columnQTE_10; } }
-            public DataColumn QTEMINColumn { get { return this.columnQTEMIN; } }
-            public DataColumn REMISE1Column { get { return this.columnREMISE1; } }
-            public DataColumn REMISE2Column { get { return this.columnREMISE2; } }
-            public DataColumn TTCPUB_EUROColumn { get { return this.columnTTCPUB_EURO; } }
-            public DataColumn TTCPUB_LOCALColumn { get { return this.columnTTCPUB_LOCAL; } }
-            public DataColumn TTC_EUROColumn { get { return this.columnTTC_EURO; } }
-            public DataColumn TTC_LOCALColumn { get { return this.columnTTC_LOCAL; } }
-            public DataColumn _TYPE_UNITEColumn { get { return this._columnTYPE_UNITE; } }
-            public DataColumn DATDEBColumn { get { return this.columnDATDEB; } }
-            public DataColumn DATFINColumn { get { return this.columnDATFIN; } }
-            public DataColumn TTCECOColumn { get { return this.columnTTCECO; } }
-            public DataColumn DEEEColumn { get { return this.columnDEEE; } }
-            public DataColumn COMMENTAIREColumn { get { return this.columnCOMMENTAIRE; } }
+            public DataColumn Rowid_Column => this.columnRowid_;
+            public DataColumn CLEColumn => this.columnCLE;
+            public DataColumn CODE_PROMOColumn => this.columnCODE_PROMO;
+            public DataColumn DEVISEColumn => this.columnDEVISE;
+            public DataColumn DIVISEURColumn => this.columnDIVISEUR;
+            public DataColumn DIVISEURACHColumn => this.columnDIVISEURACH;
+            public DataColumn FRAISColumn => this.columnFRAIS;
+            public DataColumn FRAIS2Column => this.columnFRAIS2;
+            public DataColumn HTPUB_EUROColumn => this.columnHTPUB_EURO;
+            public DataColumn HTPUB_LOCALColumn => this.columnHTPUB_LOCAL;
+            public DataColumn HT_EUROColumn => this.columnHT_EURO;
+            public DataColumn HT_LOCALColumn => this.columnHT_LOCAL;
+            public DataColumn ORDREColumn => this.columnORDRE;
+            public DataColumn PANColumn => this.columnPAN;
+            public DataColumn PORTColumn => this.columnPORT;
+            public DataColumn _PVHT_E_1Column => this._columnPVHT_E_1;
+            public DataColumn _PVHT_E_2Column => this._columnPVHT_E_2;
+            public DataColumn _PVHT_E_3Column => this._columnPVHT_E_3;
+            public DataColumn _PVHT_E_4Column => this._columnPVHT_E_4;
+            public DataColumn _PVHT_E_5Column => this._columnPVHT_E_5;
+            public DataColumn _PVHT_E_6Column => this._columnPVHT_E_6;
+            public DataColumn _PVHT_E_7Column => this._columnPVHT_E_7;
+            public DataColumn _PVHT_E_8Column => this._columnPVHT_E_8;
+            public DataColumn _PVHT_E_9Column => this._columnPVHT_E_9;
+            public DataColumn _PVHT_E_10Column => this._columnPVHT_E_10;
+            public DataColumn _PVHT_L_1Column => this._columnPVHT_L_1;
+            public DataColumn _PVHT_L_2Column => this._columnPVHT_L_2;
+            public DataColumn _PVHT_L_3Column => this._columnPVHT_L_3;
+            public DataColumn _PVHT_L_4Column => this._columnPVHT_L_4;
+            public DataColumn _PVHT_L_5Column => this._columnPVHT_L_5;
+            public DataColumn _PVHT_L_6Column => this._columnPVHT_L_6;
+            public DataColumn _PVHT_L_7Column => this._columnPVHT_L_7;
+            public DataColumn _PVHT_L_8Column => this._columnPVHT_L_8;
+            public DataColumn _PVHT_L_9Column => this._columnPVHT_L_9;
+            public DataColumn _PVHT_L_10Column => this._columnPVHT_L_10;
+            public DataColumn _PVTTC_E_1Column => this._columnPVTTC_E_1;
+            public DataColumn _PVTTC_E_2Column => this._columnPVTTC_E_2;
+            public DataColumn _PVTTC_E_3Column => this._columnPVTTC_E_3;
+            public DataColumn _PVTTC_E_4Column => this._columnPVTTC_E_4;
+            public DataColumn _PVTTC_E_5Column => this._columnPVTTC_E_5;
+            public DataColumn _PVTTC_E_6Column => this._columnPVTTC_E_6;
+            public DataColumn _PVTTC_E_7Column => this._columnPVTTC_E_7;
+            public DataColumn _PVTTC_E_8Column => this._columnPVTTC_E_8;
+            public DataColumn _PVTTC_E_9Column => this._columnPVTTC_E_9;
+            public DataColumn _PVTTC_E_10Column => this._columnPVTTC_E_10;
+            public DataColumn _PVTTC_L_1Column => this._columnPVTTC_L_1;
+            public DataColumn _PVTTC_L_2Column => this._columnPVTTC_L_2;
+            public DataColumn _PVTTC_L_3Column => this._columnPVTTC_L_3;
+            public DataColumn _PVTTC_L_4Column => this._columnPVTTC_L_4;
+            public DataColumn _PVTTC_L_5Column => this._columnPVTTC_L_5;
+            public DataColumn _PVTTC_L_6Column => this._columnPVTTC_L_6;
+            public DataColumn _PVTTC_L_7Column => this._columnPVTTC_L_7;
+            public DataColumn _PVTTC_L_8Column => this._columnPVTTC_L_8;
+            public DataColumn _PVTTC_L_9Column => this._columnPVTTC_L_9;
+            public DataColumn _PVTTC_L_10Column => this._columnPVTTC_L_10;
+            public DataColumn QTE_1Column => this.columnQTE_1;
+            public DataColumn QTE_2Column => this.columnQTE_2;
+            public DataColumn QTE_3Column => this.columnQTE_3;
+            public DataColumn QTE_4Column => this.columnQTE_4;
+            public DataColumn QTE_5Column => this.columnQTE_5;
+            public DataColumn QTE_6Column => this.columnQTE_6;
+            public DataColumn QTE_7Column => this.columnQTE_7;
+            public DataColumn QTE_8Column => this.columnQTE_8;
+            public DataColumn QTE_9Column => this.columnQTE_9;
+            public DataColumn QTE_10Column => this.columnQTE_10;
+            public DataColumn QTEMINColumn => this.columnQTEMIN;
+            public DataColumn REMISE1Column => this.columnREMISE1;
+            public DataColumn REMISE2Column => this.columnREMISE2;
+            public DataColumn TTCPUB_EUROColumn => this.columnTTCPUB_EURO;
+            public DataColumn TTCPUB_LOCALColumn => this.columnTTCPUB_LOCAL;
+            public DataColumn TTC_EUROColumn => this.columnTTC_EURO;
+            public DataColumn TTC_LOCALColumn => this.columnTTC_LOCAL;
+            public DataColumn _TYPE_UNITEColumn => this._columnTYPE_UNITE;
+            public DataColumn DATDEBColumn => this.columnDATDEB;
+            public DataColumn DATFINColumn => this.columnDATFIN;
+            public DataColumn TTCECOColumn => this.columnTTCECO;
+            public DataColumn DEEEColumn => this.columnDEEE;
+            public DataColumn COMMENTAIREColumn => this.columnCOMMENTAIRE;
 
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new _ttTARIF_PROMORow(builder); }
             protected override Type GetRowType() { return typeof(_ttTARIF_PROMORow); }
@@ -195,162 +195,162 @@ namespace QuateTia.Vente {
 
             internal _ttTARIF_PROMORow(DataRowBuilder rb) : base(rb) { this._tablettTARIF_PROMO = ((_ttTARIF_PROMODataTable)(this.Table)); }
 
-            public string Rowid_ { get { try { return ((string)(this[this._tablettTARIF_PROMO.Rowid_Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'Rowid_' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.Rowid_Column] = value; } }
-            public bool IsRowid_Null() { return this.IsNull(this._tablettTARIF_PROMO.Rowid_Column); } public void SetRowid_Null() { this[this._tablettTARIF_PROMO.Rowid_Column] = Convert.DBNull; }
-            public string CLE { get { try { return ((string)(this[this._tablettTARIF_PROMO.CLEColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'CLE' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.CLEColumn] = value; } }
-            public bool IsCLENull() { return this.IsNull(this._tablettTARIF_PROMO.CLEColumn); } public void SetCLENull() { this[this._tablettTARIF_PROMO.CLEColumn] = Convert.DBNull; }
-            public string CODE_PROMO { get { try { return ((string)(this[this._tablettTARIF_PROMO.CODE_PROMOColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'CODE_PROMO' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.CODE_PROMOColumn] = value; } }
-            public bool IsCODE_PROMONull() { return this.IsNull(this._tablettTARIF_PROMO.CODE_PROMOColumn); } public void SetCODE_PROMONull() { this[this._tablettTARIF_PROMO.CODE_PROMOColumn] = Convert.DBNull; }
-            public string DEVISE { get { try { return ((string)(this[this._tablettTARIF_PROMO.DEVISEColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'DEVISE' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.DEVISEColumn] = value; } }
-            public bool IsDEVISENull() { return this.IsNull(this._tablettTARIF_PROMO.DEVISEColumn); } public void SetDEVISENull() { this[this._tablettTARIF_PROMO.DEVISEColumn] = Convert.DBNull; }
-            public int DIVISEUR { get { try { return ((int)(this[this._tablettTARIF_PROMO.DIVISEURColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'DIVISEUR' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.DIVISEURColumn] = value; } }
-            public bool IsDIVISEURNull() { return this.IsNull(this._tablettTARIF_PROMO.DIVISEURColumn); } public void SetDIVISEURNull() { this[this._tablettTARIF_PROMO.DIVISEURColumn] = Convert.DBNull; }
-            public int DIVISEURACH { get { try { return ((int)(this[this._tablettTARIF_PROMO.DIVISEURACHColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'DIVISEURACH' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.DIVISEURACHColumn] = value; } }
-            public bool IsDIVISEURACHNull() { return this.IsNull(this._tablettTARIF_PROMO.DIVISEURACHColumn); } public void SetDIVISEURACHNull() { this[this._tablettTARIF_PROMO.DIVISEURACHColumn] = Convert.DBNull; }
-            public decimal FRAIS { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.FRAISColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'FRAIS' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.FRAISColumn] = value; } }
-            public bool IsFRAISNull() { return this.IsNull(this._tablettTARIF_PROMO.FRAISColumn); } public void SetFRAISNull() { this[this._tablettTARIF_PROMO.FRAISColumn] = Convert.DBNull; }
-            public decimal FRAIS2 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.FRAIS2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'FRAIS2' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.FRAIS2Column] = value; } }
-            public bool IsFRAIS2Null() { return this.IsNull(this._tablettTARIF_PROMO.FRAIS2Column); } public void SetFRAIS2Null() { this[this._tablettTARIF_PROMO.FRAIS2Column] = Convert.DBNull; }
-            public decimal HTPUB_EURO { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.HTPUB_EUROColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'HTPUB_EURO' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.HTPUB_EUROColumn] = value; } }
-            public bool IsHTPUB_EURONull() { return this.IsNull(this._tablettTARIF_PROMO.HTPUB_EUROColumn); } public void SetHTPUB_EURONull() { this[this._tablettTARIF_PROMO.HTPUB_EUROColumn] = Convert.DBNull; }
-            public decimal HTPUB_LOCAL { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.HTPUB_LOCALColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'HTPUB_LOCAL' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.HTPUB_LOCALColumn] = value; } }
-            public bool IsHTPUB_LOCALNull() { return this.IsNull(this._tablettTARIF_PROMO.HTPUB_LOCALColumn); } public void SetHTPUB_LOCALNull() { this[this._tablettTARIF_PROMO.HTPUB_LOCALColumn] = Convert.DBNull; }
-            public decimal HT_EURO { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.HT_EUROColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'HT_EURO' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.HT_EUROColumn] = value; } }
-            public bool IsHT_EURONull() { return this.IsNull(this._tablettTARIF_PROMO.HT_EUROColumn); } public void SetHT_EURONull() { this[this._tablettTARIF_PROMO.HT_EUROColumn] = Convert.DBNull; }
-            public decimal HT_LOCAL { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.HT_LOCALColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'HT_LOCAL' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.HT_LOCALColumn] = value; } }
-            public bool IsHT_LOCALNull() { return this.IsNull(this._tablettTARIF_PROMO.HT_LOCALColumn); } public void SetHT_LOCALNull() { this[this._tablettTARIF_PROMO.HT_LOCALColumn] = Convert.DBNull; }
-            public int ORDRE { get { try { return ((int)(this[this._tablettTARIF_PROMO.ORDREColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'ORDRE' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.ORDREColumn] = value; } }
-            public bool IsORDRENull() { return this.IsNull(this._tablettTARIF_PROMO.ORDREColumn); } public void SetORDRENull() { this[this._tablettTARIF_PROMO.ORDREColumn] = Convert.DBNull; }
-            public decimal PAN { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.PANColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PAN' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.PANColumn] = value; } }
-            public bool IsPANNull() { return this.IsNull(this._tablettTARIF_PROMO.PANColumn); } public void SetPANNull() { this[this._tablettTARIF_PROMO.PANColumn] = Convert.DBNull; }
-            public decimal PORT { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.PORTColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PORT' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.PORTColumn] = value; } }
-            public bool IsPORTNull() { return this.IsNull(this._tablettTARIF_PROMO.PORTColumn); } public void SetPORTNull() { this[this._tablettTARIF_PROMO.PORTColumn] = Convert.DBNull; }
-            public decimal _PVHT_E_1 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_E_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-E_1' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_E_1Column] = value; } }
-            public bool Is_PVHT_E_1Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_E_1Column); } public void Set_PVHT_E_1Null() { this[this._tablettTARIF_PROMO._PVHT_E_1Column] = Convert.DBNull; }
-            public decimal _PVHT_E_2 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_E_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-E_2' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_E_2Column] = value; } }
-            public bool Is_PVHT_E_2Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_E_2Column); } public void Set_PVHT_E_2Null() { this[this._tablettTARIF_PROMO._PVHT_E_2Column] = Convert.DBNull; }
-            public decimal _PVHT_E_3 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_E_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-E_3' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_E_3Column] = value; } }
-            public bool Is_PVHT_E_3Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_E_3Column); } public void Set_PVHT_E_3Null() { this[this._tablettTARIF_PROMO._PVHT_E_3Column] = Convert.DBNull; }
-            public decimal _PVHT_E_4 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_E_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-E_4' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_E_4Column] = value; } }
-            public bool Is_PVHT_E_4Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_E_4Column); } public void Set_PVHT_E_4Null() { this[this._tablettTARIF_PROMO._PVHT_E_4Column] = Convert.DBNull; }
-            public decimal _PVHT_E_5 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_E_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-E_5' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_E_5Column] = value; } }
-            public bool Is_PVHT_E_5Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_E_5Column); } public void Set_PVHT_E_5Null() { this[this._tablettTARIF_PROMO._PVHT_E_5Column] = Convert.DBNull; }
-            public decimal _PVHT_E_6 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_E_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-E_6' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_E_6Column] = value; } }
-            public bool Is_PVHT_E_6Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_E_6Column); } public void Set_PVHT_E_6Null() { this[this._tablettTARIF_PROMO._PVHT_E_6Column] = Convert.DBNull; }
-            public decimal _PVHT_E_7 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_E_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-E_7' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_E_7Column] = value; } }
-            public bool Is_PVHT_E_7Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_E_7Column); } public void Set_PVHT_E_7Null() { this[this._tablettTARIF_PROMO._PVHT_E_7Column] = Convert.DBNull; }
-            public decimal _PVHT_E_8 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_E_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-E_8' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_E_8Column] = value; } }
-            public bool Is_PVHT_E_8Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_E_8Column); } public void Set_PVHT_E_8Null() { this[this._tablettTARIF_PROMO._PVHT_E_8Column] = Convert.DBNull; }
-            public decimal _PVHT_E_9 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_E_9Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-E_9' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_E_9Column] = value; } }
-            public bool Is_PVHT_E_9Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_E_9Column); } public void Set_PVHT_E_9Null() { this[this._tablettTARIF_PROMO._PVHT_E_9Column] = Convert.DBNull; }
-            public decimal _PVHT_E_10 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_E_10Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-E_10' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_E_10Column] = value; } }
-            public bool Is_PVHT_E_10Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_E_10Column); } public void Set_PVHT_E_10Null() { this[this._tablettTARIF_PROMO._PVHT_E_10Column] = Convert.DBNull; }
-            public decimal _PVHT_L_1 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_L_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-L_1' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_L_1Column] = value; } }
-            public bool Is_PVHT_L_1Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_L_1Column); } public void Set_PVHT_L_1Null() { this[this._tablettTARIF_PROMO._PVHT_L_1Column] = Convert.DBNull; }
-            public decimal _PVHT_L_2 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_L_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-L_2' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_L_2Column] = value; } }
-            public bool Is_PVHT_L_2Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_L_2Column); } public void Set_PVHT_L_2Null() { this[this._tablettTARIF_PROMO._PVHT_L_2Column] = Convert.DBNull; }
-            public decimal _PVHT_L_3 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_L_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-L_3' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_L_3Column] = value; } }
-            public bool Is_PVHT_L_3Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_L_3Column); } public void Set_PVHT_L_3Null() { this[this._tablettTARIF_PROMO._PVHT_L_3Column] = Convert.DBNull; }
-            public decimal _PVHT_L_4 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_L_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-L_4' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_L_4Column] = value; } }
-            public bool Is_PVHT_L_4Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_L_4Column); } public void Set_PVHT_L_4Null() { this[this._tablettTARIF_PROMO._PVHT_L_4Column] = Convert.DBNull; }
-            public decimal _PVHT_L_5 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_L_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-L_5' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_L_5Column] = value; } }
-            public bool Is_PVHT_L_5Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_L_5Column); } public void Set_PVHT_L_5Null() { this[this._tablettTARIF_PROMO._PVHT_L_5Column] = Convert.DBNull; }
-            public decimal _PVHT_L_6 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_L_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-L_6' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_L_6Column] = value; } }
-            public bool Is_PVHT_L_6Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_L_6Column); } public void Set_PVHT_L_6Null() { this[this._tablettTARIF_PROMO._PVHT_L_6Column] = Convert.DBNull; }
-            public decimal _PVHT_L_7 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_L_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-L_7' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_L_7Column] = value; } }
-            public bool Is_PVHT_L_7Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_L_7Column); } public void Set_PVHT_L_7Null() { this[this._tablettTARIF_PROMO._PVHT_L_7Column] = Convert.DBNull; }
-            public decimal _PVHT_L_8 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_L_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-L_8' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_L_8Column] = value; } }
-            public bool Is_PVHT_L_8Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_L_8Column); } public void Set_PVHT_L_8Null() { this[this._tablettTARIF_PROMO._PVHT_L_8Column] = Convert.DBNull; }
-            public decimal _PVHT_L_9 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_L_9Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-L_9' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_L_9Column] = value; } }
-            public bool Is_PVHT_L_9Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_L_9Column); } public void Set_PVHT_L_9Null() { this[this._tablettTARIF_PROMO._PVHT_L_9Column] = Convert.DBNull; }
-            public decimal _PVHT_L_10 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVHT_L_10Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVHT-L_10' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVHT_L_10Column] = value; } }
-            public bool Is_PVHT_L_10Null() { return this.IsNull(this._tablettTARIF_PROMO._PVHT_L_10Column); } public void Set_PVHT_L_10Null() { this[this._tablettTARIF_PROMO._PVHT_L_10Column] = Convert.DBNull; }
-            public decimal _PVTTC_E_1 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_E_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-E_1' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_E_1Column] = value; } }
-            public bool Is_PVTTC_E_1Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_1Column); } public void Set_PVTTC_E_1Null() { this[this._tablettTARIF_PROMO._PVTTC_E_1Column] = Convert.DBNull; }
-            public decimal _PVTTC_E_2 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_E_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-E_2' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_E_2Column] = value; } }
-            public bool Is_PVTTC_E_2Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_2Column); } public void Set_PVTTC_E_2Null() { this[this._tablettTARIF_PROMO._PVTTC_E_2Column] = Convert.DBNull; }
-            public decimal _PVTTC_E_3 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_E_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-E_3' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_E_3Column] = value; } }
-            public bool Is_PVTTC_E_3Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_3Column); } public void Set_PVTTC_E_3Null() { this[this._tablettTARIF_PROMO._PVTTC_E_3Column] = Convert.DBNull; }
-            public decimal _PVTTC_E_4 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_E_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-E_4' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_E_4Column] = value; } }
-            public bool Is_PVTTC_E_4Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_4Column); } public void Set_PVTTC_E_4Null() { this[this._tablettTARIF_PROMO._PVTTC_E_4Column] = Convert.DBNull; }
-            public decimal _PVTTC_E_5 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_E_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-E_5' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_E_5Column] = value; } }
-            public bool Is_PVTTC_E_5Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_5Column); } public void Set_PVTTC_E_5Null() { this[this._tablettTARIF_PROMO._PVTTC_E_5Column] = Convert.DBNull; }
-            public decimal _PVTTC_E_6 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_E_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-E_6' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_E_6Column] = value; } }
-            public bool Is_PVTTC_E_6Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_6Column); } public void Set_PVTTC_E_6Null() { this[this._tablettTARIF_PROMO._PVTTC_E_6Column] = Convert.DBNull; }
-            public decimal _PVTTC_E_7 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_E_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-E_7' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_E_7Column] = value; } }
-            public bool Is_PVTTC_E_7Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_7Column); } public void Set_PVTTC_E_7Null() { this[this._tablettTARIF_PROMO._PVTTC_E_7Column] = Convert.DBNull; }
-            public decimal _PVTTC_E_8 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_E_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-E_8' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_E_8Column] = value; } }
-            public bool Is_PVTTC_E_8Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_8Column); } public void Set_PVTTC_E_8Null() { this[this._tablettTARIF_PROMO._PVTTC_E_8Column] = Convert.DBNull; }
-            public decimal _PVTTC_E_9 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_E_9Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-E_9' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_E_9Column] = value; } }
-            public bool Is_PVTTC_E_9Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_9Column); } public void Set_PVTTC_E_9Null() { this[this._tablettTARIF_PROMO._PVTTC_E_9Column] = Convert.DBNull; }
-            public decimal _PVTTC_E_10 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_E_10Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-E_10' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_E_10Column] = value; } }
-            public bool Is_PVTTC_E_10Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_10Column); } public void Set_PVTTC_E_10Null() { this[this._tablettTARIF_PROMO._PVTTC_E_10Column] = Convert.DBNull; }
-            public decimal _PVTTC_L_1 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_L_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-L_1' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_L_1Column] = value; } }
-            public bool Is_PVTTC_L_1Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_1Column); } public void Set_PVTTC_L_1Null() { this[this._tablettTARIF_PROMO._PVTTC_L_1Column] = Convert.DBNull; }
-            public decimal _PVTTC_L_2 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_L_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-L_2' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_L_2Column] = value; } }
-            public bool Is_PVTTC_L_2Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_2Column); } public void Set_PVTTC_L_2Null() { this[this._tablettTARIF_PROMO._PVTTC_L_2Column] = Convert.DBNull; }
-            public decimal _PVTTC_L_3 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_L_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-L_3' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_L_3Column] = value; } }
-            public bool Is_PVTTC_L_3Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_3Column); } public void Set_PVTTC_L_3Null() { this[this._tablettTARIF_PROMO._PVTTC_L_3Column] = Convert.DBNull; }
-            public decimal _PVTTC_L_4 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_L_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-L_4' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_L_4Column] = value; } }
-            public bool Is_PVTTC_L_4Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_4Column); } public void Set_PVTTC_L_4Null() { this[this._tablettTARIF_PROMO._PVTTC_L_4Column] = Convert.DBNull; }
-            public decimal _PVTTC_L_5 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_L_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-L_5' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_L_5Column] = value; } }
-            public bool Is_PVTTC_L_5Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_5Column); } public void Set_PVTTC_L_5Null() { this[this._tablettTARIF_PROMO._PVTTC_L_5Column] = Convert.DBNull; }
-            public decimal _PVTTC_L_6 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_L_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-L_6' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_L_6Column] = value; } }
-            public bool Is_PVTTC_L_6Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_6Column); } public void Set_PVTTC_L_6Null() { this[this._tablettTARIF_PROMO._PVTTC_L_6Column] = Convert.DBNull; }
-            public decimal _PVTTC_L_7 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_L_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-L_7' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_L_7Column] = value; } }
-            public bool Is_PVTTC_L_7Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_7Column); } public void Set_PVTTC_L_7Null() { this[this._tablettTARIF_PROMO._PVTTC_L_7Column] = Convert.DBNull; }
-            public decimal _PVTTC_L_8 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_L_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-L_8' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_L_8Column] = value; } }
-            public bool Is_PVTTC_L_8Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_8Column); } public void Set_PVTTC_L_8Null() { this[this._tablettTARIF_PROMO._PVTTC_L_8Column] = Convert.DBNull; }
-            public decimal _PVTTC_L_9 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_L_9Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-L_9' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_L_9Column] = value; } }
-            public bool Is_PVTTC_L_9Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_9Column); } public void Set_PVTTC_L_9Null() { this[this._tablettTARIF_PROMO._PVTTC_L_9Column] = Convert.DBNull; }
-            public decimal _PVTTC_L_10 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO._PVTTC_L_10Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'PVTTC-L_10' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._PVTTC_L_10Column] = value; } }
-            public bool Is_PVTTC_L_10Null() { return this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_10Column); } public void Set_PVTTC_L_10Null() { this[this._tablettTARIF_PROMO._PVTTC_L_10Column] = Convert.DBNull; }
-            public decimal QTE_1 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.QTE_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'QTE_1' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.QTE_1Column] = value; } }
-            public bool IsQTE_1Null() { return this.IsNull(this._tablettTARIF_PROMO.QTE_1Column); } public void SetQTE_1Null() { this[this._tablettTARIF_PROMO.QTE_1Column] = Convert.DBNull; }
-            public decimal QTE_2 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.QTE_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'QTE_2' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.QTE_2Column] = value; } }
-            public bool IsQTE_2Null() { return this.IsNull(this._tablettTARIF_PROMO.QTE_2Column); } public void SetQTE_2Null() { this[this._tablettTARIF_PROMO.QTE_2Column] = Convert.DBNull; }
-            public decimal QTE_3 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.QTE_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'QTE_3' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.QTE_3Column] = value; } }
-            public bool IsQTE_3Null() { return this.IsNull(this._tablettTARIF_PROMO.QTE_3Column); } public void SetQTE_3Null() { this[this._tablettTARIF_PROMO.QTE_3Column] = Convert.DBNull; }
-            public decimal QTE_4 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.QTE_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'QTE_4' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.QTE_4Column] = value; } }
-            public bool IsQTE_4Null() { return this.IsNull(this._tablettTARIF_PROMO.QTE_4Column); } public void SetQTE_4Null() { this[this._tablettTARIF_PROMO.QTE_4Column] = Convert.DBNull; }
-            public decimal QTE_5 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.QTE_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'QTE_5' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.QTE_5Column] = value; } }
-            public bool IsQTE_5Null() { return this.IsNull(this._tablettTARIF_PROMO.QTE_5Column); } public void SetQTE_5Null() { this[this._tablettTARIF_PROMO.QTE_5Column] = Convert.DBNull; }
-            public decimal QTE_6 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.QTE_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'QTE_6' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.QTE_6Column] = value; } }
-            public bool IsQTE_6Null() { return this.IsNull(this._tablettTARIF_PROMO.QTE_6Column); } public void SetQTE_6Null() { this[this._tablettTARIF_PROMO.QTE_6Column] = Convert.DBNull; }
-            public decimal QTE_7 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.QTE_7Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'QTE_7' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.QTE_7Column] = value; } }
-            public bool IsQTE_7Null() { return this.IsNull(this._tablettTARIF_PROMO.QTE_7Column); } public void SetQTE_7Null() { this[this._tablettTARIF_PROMO.QTE_7Column] = Convert.DBNull; }
-            public decimal QTE_8 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.QTE_8Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'QTE_8' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.QTE_8Column] = value; } }
-            public bool IsQTE_8Null() { return this.IsNull(this._tablettTARIF_PROMO.QTE_8Column); } public void SetQTE_8Null() { this[this._tablettTARIF_PROMO.QTE_8Column] = Convert.DBNull; }
-            public decimal QTE_9 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.QTE_9Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'QTE_9' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.QTE_9Column] = value; } }
-            public bool IsQTE_9Null() { return this.IsNull(this._tablettTARIF_PROMO.QTE_9Column); } public void SetQTE_9Null() { this[this._tablettTARIF_PROMO.QTE_9Column] = Convert.DBNull; }
-            public decimal QTE_10 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.QTE_10Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'QTE_10' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.QTE_10Column] = value; } }
-            public bool IsQTE_10Null() { return this.IsNull(this._tablettTARIF_PROMO.QTE_10Column); } public void SetQTE_10Null() { this[this._tablettTARIF_PROMO.QTE_10Column] = Convert.DBNull; }
-            public decimal QTEMIN { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.QTEMINColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'QTEMIN' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.QTEMINColumn] = value; } }
-            public bool IsQTEMINNull() { return this.IsNull(this._tablettTARIF_PROMO.QTEMINColumn); } public void SetQTEMINNull() { this[this._tablettTARIF_PROMO.QTEMINColumn] = Convert.DBNull; }
-            public decimal REMISE1 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.REMISE1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'REMISE1' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.REMISE1Column] = value; } }
-            public bool IsREMISE1Null() { return this.IsNull(this._tablettTARIF_PROMO.REMISE1Column); } public void SetREMISE1Null() { this[this._tablettTARIF_PROMO.REMISE1Column] = Convert.DBNull; }
-            public decimal REMISE2 { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.REMISE2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'REMISE2' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.REMISE2Column] = value; } }
-            public bool IsREMISE2Null() { return this.IsNull(this._tablettTARIF_PROMO.REMISE2Column); } public void SetREMISE2Null() { this[this._tablettTARIF_PROMO.REMISE2Column] = Convert.DBNull; }
-            public decimal TTCPUB_EURO { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.TTCPUB_EUROColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'TTCPUB_EURO' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.TTCPUB_EUROColumn] = value; } }
-            public bool IsTTCPUB_EURONull() { return this.IsNull(this._tablettTARIF_PROMO.TTCPUB_EUROColumn); } public void SetTTCPUB_EURONull() { this[this._tablettTARIF_PROMO.TTCPUB_EUROColumn] = Convert.DBNull; }
-            public decimal TTCPUB_LOCAL { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.TTCPUB_LOCALColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'TTCPUB_LOCAL' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.TTCPUB_LOCALColumn] = value; } }
-            public bool IsTTCPUB_LOCALNull() { return this.IsNull(this._tablettTARIF_PROMO.TTCPUB_LOCALColumn); } public void SetTTCPUB_LOCALNull() { this[this._tablettTARIF_PROMO.TTCPUB_LOCALColumn] = Convert.DBNull; }
-            public decimal TTC_EURO { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.TTC_EUROColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'TTC_EURO' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.TTC_EUROColumn] = value; } }
-            public bool IsTTC_EURONull() { return this.IsNull(this._tablettTARIF_PROMO.TTC_EUROColumn); } public void SetTTC_EURONull() { this[this._tablettTARIF_PROMO.TTC_EUROColumn] = Convert.DBNull; }
-            public decimal TTC_LOCAL { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.TTC_LOCALColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'TTC_LOCAL' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.TTC_LOCALColumn] = value; } }
-            public bool IsTTC_LOCALNull() { return this.IsNull(this._tablettTARIF_PROMO.TTC_LOCALColumn); } public void SetTTC_LOCALNull() { this[this._tablettTARIF_PROMO.TTC_LOCALColumn] = Convert.DBNull; }
-            public string _TYPE_UNITE { get { try { return ((string)(this[this._tablettTARIF_PROMO._TYPE_UNITEColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'TYPE-UNITE' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO._TYPE_UNITEColumn] = value; } }
-            public bool Is_TYPE_UNITENull() { return this.IsNull(this._tablettTARIF_PROMO._TYPE_UNITEColumn); } public void Set_TYPE_UNITENull() { this[this._tablettTARIF_PROMO._TYPE_UNITEColumn] = Convert.DBNull; }
-            public DateTime DATDEB { get { try { return ((DateTime)(this[this._tablettTARIF_PROMO.DATDEBColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'DATDEB' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.DATDEBColumn] = value; } }
-            public bool IsDATDEBNull() { return this.IsNull(this._tablettTARIF_PROMO.DATDEBColumn); } public void SetDATDEBNull() { this[this._tablettTARIF_PROMO.DATDEBColumn] = Convert.DBNull; }
-            public DateTime DATFIN { get { try { return ((DateTime)(this[this._tablettTARIF_PROMO.DATFINColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'DATFIN' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.DATFINColumn] = value; } }
-            public bool IsDATFINNull() { return this.IsNull(this._tablettTARIF_PROMO.DATFINColumn); } public void SetDATFINNull() { this[this._tablettTARIF_PROMO.DATFINColumn] = Convert.DBNull; }
-            public decimal TTCECO { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.TTCECOColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'TTCECO' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.TTCECOColumn] = value; } }
-            public bool IsTTCECONull() { return this.IsNull(this._tablettTARIF_PROMO.TTCECOColumn); } public void SetTTCECONull() { this[this._tablettTARIF_PROMO.TTCECOColumn] = Convert.DBNull; }
-            public decimal DEEE { get { try { return ((decimal)(this[this._tablettTARIF_PROMO.DEEEColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'DEEE' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.DEEEColumn] = value; } }
-            public bool IsDEEENull() { return this.IsNull(this._tablettTARIF_PROMO.DEEEColumn); } public void SetDEEENull() { this[this._tablettTARIF_PROMO.DEEEColumn] = Convert.DBNull; }
-            public string COMMENTAIRE { get { try { return ((string)(this[this._tablettTARIF_PROMO.COMMENTAIREColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("La valeur pour la colonne 'COMMENTAIRE' dans la table 'ttTARIF-PROMO' est DBNull.", e); } } set { this[this._tablettTARIF_PROMO.COMMENTAIREColumn] = value; } }
-            public bool IsCOMMENTAIRENull() { return this.IsNull(this._tablettTARIF_PROMO.COMMENTAIREColumn); } public void SetCOMMENTAIRENull() { this[this._tablettTARIF_PROMO.COMMENTAIREColumn] = Convert.DBNull; }
+            public string Rowid_ { get => this.Typed<string>(this._tablettTARIF_PROMO.Rowid_Column); set => this[this._tablettTARIF_PROMO.Rowid_Column] = value; }
+            public bool IsRowid_Null() => this.IsNull(this._tablettTARIF_PROMO.Rowid_Column); public void SetRowid_Null() => this[this._tablettTARIF_PROMO.Rowid_Column] = Convert.DBNull;
+            public string CLE { get => this.Typed<string>(this._tablettTARIF_PROMO.CLEColumn); set => this[this._tablettTARIF_PROMO.CLEColumn] = value; }
+            public bool IsCLENull() => this.IsNull(this._tablettTARIF_PROMO.CLEColumn); public void SetCLENull() => this[this._tablettTARIF_PROMO.CLEColumn] = Convert.DBNull;
+            public string CODE_PROMO { get => this.Typed<string>(this._tablettTARIF_PROMO.CODE_PROMOColumn); set => this[this._tablettTARIF_PROMO.CODE_PROMOColumn] = value; }
+            public bool IsCODE_PROMONull() => this.IsNull(this._tablettTARIF_PROMO.CODE_PROMOColumn); public void SetCODE_PROMONull() => this[this._tablettTARIF_PROMO.CODE_PROMOColumn] = Convert.DBNull;
+            public string DEVISE { get => this.Typed<string>(this._tablettTARIF_PROMO.DEVISEColumn); set => this[this._tablettTARIF_PROMO.DEVISEColumn] = value; }
+            public bool IsDEVISENull() => this.IsNull(this._tablettTARIF_PROMO.DEVISEColumn); public void SetDEVISENull() => this[this._tablettTARIF_PROMO.DEVISEColumn] = Convert.DBNull;
+            public int DIVISEUR { get => this.Typed<int>(this._tablettTARIF_PROMO.DIVISEURColumn); set => this[this._tablettTARIF_PROMO.DIVISEURColumn] = value; }
+            public bool IsDIVISEURNull() => this.IsNull(this._tablettTARIF_PROMO.DIVISEURColumn); public void SetDIVISEURNull() => this[this._tablettTARIF_PROMO.DIVISEURColumn] = Convert.DBNull;
+            public int DIVISEURACH { get => this.Typed<int>(this._tablettTARIF_PROMO.DIVISEURACHColumn); set => this[this._tablettTARIF_PROMO.DIVISEURACHColumn] = value; }
+            public bool IsDIVISEURACHNull() => this.IsNull(this._tablettTARIF_PROMO.DIVISEURACHColumn); public void SetDIVISEURACHNull() => this[this._tablettTARIF_PROMO.DIVISEURACHColumn] = Convert.DBNull;
+            public decimal FRAIS { get => this.Typed<decimal>(this._tablettTARIF_PROMO.FRAISColumn); set => this[this._tablettTARIF_PROMO.FRAISColumn] = value; }
+            public bool IsFRAISNull() => this.IsNull(this._tablettTARIF_PROMO.FRAISColumn); public void SetFRAISNull() => this[this._tablettTARIF_PROMO.FRAISColumn] = Convert.DBNull;
+            public decimal FRAIS2 { get => this.Typed<decimal>(this._tablettTARIF_PROMO.FRAIS2Column); set => this[this._tablettTARIF_PROMO.FRAIS2Column] = value; }
+            public bool IsFRAIS2Null() => this.IsNull(this._tablettTARIF_PROMO.FRAIS2Column); public void SetFRAIS2Null() => this[this._tablettTARIF_PROMO.FRAIS2Column] = Convert.DBNull;
+            public decimal HTPUB_EURO { get => this.Typed<decimal>(this._tablettTARIF_PROMO.HTPUB_EUROColumn); set => this[this._tablettTARIF_PROMO.HTPUB_EUROColumn] = value; }
+            public bool IsHTPUB_EURONull() => this.IsNull(this._tablettTARIF_PROMO.HTPUB_EUROColumn); public void SetHTPUB_EURONull() => this[this._tablettTARIF_PROMO.HTPUB_EUROColumn] = Convert.DBNull;
+            public decimal HTPUB_LOCAL { get => this.Typed<decimal>(this._tablettTARIF_PROMO.HTPUB_LOCALColumn); set => this[this._tablettTARIF_PROMO.HTPUB_LOCALColumn] = value; }
+            public bool IsHTPUB_LOCALNull() => this.IsNull(this._tablettTARIF_PROMO.HTPUB_LOCALColumn); public void SetHTPUB_LOCALNull() => this[this._tablettTARIF_PROMO.HTPUB_LOCALColumn] = Convert.DBNull;
+            public decimal HT_EURO { get => this.Typed<decimal>(this._tablettTARIF_PROMO.HT_EUROColumn); set => this[this._tablettTARIF_PROMO.HT_EUROColumn] = value; }
+            public bool IsHT_EURONull() => this.IsNull(this._tablettTARIF_PROMO.HT_EUROColumn); public void SetHT_EURONull() => this[this._tablettTARIF_PROMO.HT_EUROColumn] = Convert.DBNull;
+            public decimal HT_LOCAL { get => this.Typed<decimal>(this._tablettTARIF_PROMO.HT_LOCALColumn); set => this[this._tablettTARIF_PROMO.HT_LOCALColumn] = value; }
+            public bool IsHT_LOCALNull() => this.IsNull(this._tablettTARIF_PROMO.HT_LOCALColumn); public void SetHT_LOCALNull() => this[this._tablettTARIF_PROMO.HT_LOCALColumn] = Convert.DBNull;
+            public int ORDRE { get => this.Typed<int>(this._tablettTARIF_PROMO.ORDREColumn); set => this[this._tablettTARIF_PROMO.ORDREColumn] = value; }
+            public bool IsORDRENull() => this.IsNull(this._tablettTARIF_PROMO.ORDREColumn); public void SetORDRENull() => this[this._tablettTARIF_PROMO.ORDREColumn] = Convert.DBNull;
+            public decimal PAN { get => this.Typed<decimal>(this._tablettTARIF_PROMO.PANColumn); set => this[this._tablettTARIF_PROMO.PANColumn] = value; }
+            public bool IsPANNull() => this.IsNull(this._tablettTARIF_PROMO.PANColumn); public void SetPANNull() => this[this._tablettTARIF_PROMO.PANColumn] = Convert.DBNull;
+            public decimal PORT { get => this.Typed<decimal>(this._tablettTARIF_PROMO.PORTColumn); set => this[this._tablettTARIF_PROMO.PORTColumn] = value; }
+            public bool IsPORTNull() => this.IsNull(this._tablettTARIF_PROMO.PORTColumn); public void SetPORTNull() => this[this._tablettTARIF_PROMO.PORTColumn] = Convert.DBNull;
+            public decimal _PVHT_E_1 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_E_1Column); set => this[this._tablettTARIF_PROMO._PVHT_E_1Column] = value; }
+            public bool Is_PVHT_E_1Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_E_1Column); public void Set_PVHT_E_1Null() => this[this._tablettTARIF_PROMO._PVHT_E_1Column] = Convert.DBNull;
+            public decimal _PVHT_E_2 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_E_2Column); set => this[this._tablettTARIF_PROMO._PVHT_E_2Column] = value; }
+            public bool Is_PVHT_E_2Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_E_2Column); public void Set_PVHT_E_2Null() => this[this._tablettTARIF_PROMO._PVHT_E_2Column] = Convert.DBNull;
+            public decimal _PVHT_E_3 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_E_3Column); set => this[this._tablettTARIF_PROMO._PVHT_E_3Column] = value; }
+            public bool Is_PVHT_E_3Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_E_3Column); public void Set_PVHT_E_3Null() => this[this._tablettTARIF_PROMO._PVHT_E_3Column] = Convert.DBNull;
+            public decimal _PVHT_E_4 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_E_4Column); set => this[this._tablettTARIF_PROMO._PVHT_E_4Column] = value; }
+            public bool Is_PVHT_E_4Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_E_4Column); public void Set_PVHT_E_4Null() => this[this._tablettTARIF_PROMO._PVHT_E_4Column] = Convert.DBNull;
+            public decimal _PVHT_E_5 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_E_5Column); set => this[this._tablettTARIF_PROMO._PVHT_E_5Column] = value; }
+            public bool Is_PVHT_E_5Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_E_5Column); public void Set_PVHT_E_5Null() => this[this._tablettTARIF_PROMO._PVHT_E_5Column] = Convert.DBNull;
+            public decimal _PVHT_E_6 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_E_6Column); set => this[this._tablettTARIF_PROMO._PVHT_E_6Column] = value; }
+            public bool Is_PVHT_E_6Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_E_6Column); public void Set_PVHT_E_6Null() => this[this._tablettTARIF_PROMO._PVHT_E_6Column] = Convert.DBNull;
+            public decimal _PVHT_E_7 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_E_7Column); set => this[this._tablettTARIF_PROMO._PVHT_E_7Column] = value; }
+            public bool Is_PVHT_E_7Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_E_7Column); public void Set_PVHT_E_7Null() => this[this._tablettTARIF_PROMO._PVHT_E_7Column] = Convert.DBNull;
+            public decimal _PVHT_E_8 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_E_8Column); set => this[this._tablettTARIF_PROMO._PVHT_E_8Column] = value; }
+            public bool Is_PVHT_E_8Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_E_8Column); public void Set_PVHT_E_8Null() => this[this._tablettTARIF_PROMO._PVHT_E_8Column] = Convert.DBNull;
+            public decimal _PVHT_E_9 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_E_9Column); set => this[this._tablettTARIF_PROMO._PVHT_E_9Column] = value; }
+            public bool Is_PVHT_E_9Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_E_9Column); public void Set_PVHT_E_9Null() => this[this._tablettTARIF_PROMO._PVHT_E_9Column] = Convert.DBNull;
+            public decimal _PVHT_E_10 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_E_10Column); set => this[this._tablettTARIF_PROMO._PVHT_E_10Column] = value; }
+            public bool Is_PVHT_E_10Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_E_10Column); public void Set_PVHT_E_10Null() => this[this._tablettTARIF_PROMO._PVHT_E_10Column] = Convert.DBNull;
+            public decimal _PVHT_L_1 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_L_1Column); set => this[this._tablettTARIF_PROMO._PVHT_L_1Column] = value; }
+            public bool Is_PVHT_L_1Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_L_1Column); public void Set_PVHT_L_1Null() => this[this._tablettTARIF_PROMO._PVHT_L_1Column] = Convert.DBNull;
+            public decimal _PVHT_L_2 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_L_2Column); set => this[this._tablettTARIF_PROMO._PVHT_L_2Column] = value; }
+            public bool Is_PVHT_L_2Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_L_2Column); public void Set_PVHT_L_2Null() => this[this._tablettTARIF_PROMO._PVHT_L_2Column] = Convert.DBNull;
+            public decimal _PVHT_L_3 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_L_3Column); set => this[this._tablettTARIF_PROMO._PVHT_L_3Column] = value; }
+            public bool Is_PVHT_L_3Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_L_3Column); public void Set_PVHT_L_3Null() => this[this._tablettTARIF_PROMO._PVHT_L_3Column] = Convert.DBNull;
+            public decimal _PVHT_L_4 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_L_4Column); set => this[this._tablettTARIF_PROMO._PVHT_L_4Column] = value; }
+            public bool Is_PVHT_L_4Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_L_4Column); public void Set_PVHT_L_4Null() => this[this._tablettTARIF_PROMO._PVHT_L_4Column] = Convert.DBNull;
+            public decimal _PVHT_L_5 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_L_5Column); set => this[this._tablettTARIF_PROMO._PVHT_L_5Column] = value; }
+            public bool Is_PVHT_L_5Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_L_5Column); public void Set_PVHT_L_5Null() => this[this._tablettTARIF_PROMO._PVHT_L_5Column] = Convert.DBNull;
+            public decimal _PVHT_L_6 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_L_6Column); set => this[this._tablettTARIF_PROMO._PVHT_L_6Column] = value; }
+            public bool Is_PVHT_L_6Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_L_6Column); public void Set_PVHT_L_6Null() => this[this._tablettTARIF_PROMO._PVHT_L_6Column] = Convert.DBNull;
+            public decimal _PVHT_L_7 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_L_7Column); set => this[this._tablettTARIF_PROMO._PVHT_L_7Column] = value; }
+            public bool Is_PVHT_L_7Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_L_7Column); public void Set_PVHT_L_7Null() => this[this._tablettTARIF_PROMO._PVHT_L_7Column] = Convert.DBNull;
+            public decimal _PVHT_L_8 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_L_8Column); set => this[this._tablettTARIF_PROMO._PVHT_L_8Column] = value; }
+            public bool Is_PVHT_L_8Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_L_8Column); public void Set_PVHT_L_8Null() => this[this._tablettTARIF_PROMO._PVHT_L_8Column] = Convert.DBNull;
+            public decimal _PVHT_L_9 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_L_9Column); set => this[this._tablettTARIF_PROMO._PVHT_L_9Column] = value; }
+            public bool Is_PVHT_L_9Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_L_9Column); public void Set_PVHT_L_9Null() => this[this._tablettTARIF_PROMO._PVHT_L_9Column] = Convert.DBNull;
+            public decimal _PVHT_L_10 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVHT_L_10Column); set => this[this._tablettTARIF_PROMO._PVHT_L_10Column] = value; }
+            public bool Is_PVHT_L_10Null() => this.IsNull(this._tablettTARIF_PROMO._PVHT_L_10Column); public void Set_PVHT_L_10Null() => this[this._tablettTARIF_PROMO._PVHT_L_10Column] = Convert.DBNull;
+            public decimal _PVTTC_E_1 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_E_1Column); set => this[this._tablettTARIF_PROMO._PVTTC_E_1Column] = value; }
+            public bool Is_PVTTC_E_1Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_1Column); public void Set_PVTTC_E_1Null() => this[this._tablettTARIF_PROMO._PVTTC_E_1Column] = Convert.DBNull;
+            public decimal _PVTTC_E_2 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_E_2Column); set => this[this._tablettTARIF_PROMO._PVTTC_E_2Column] = value; }
+            public bool Is_PVTTC_E_2Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_2Column); public void Set_PVTTC_E_2Null() => this[this._tablettTARIF_PROMO._PVTTC_E_2Column] = Convert.DBNull;
+            public decimal _PVTTC_E_3 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_E_3Column); set => this[this._tablettTARIF_PROMO._PVTTC_E_3Column] = value; }
+            public bool Is_PVTTC_E_3Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_3Column); public void Set_PVTTC_E_3Null() => this[this._tablettTARIF_PROMO._PVTTC_E_3Column] = Convert.DBNull;
+            public decimal _PVTTC_E_4 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_E_4Column); set => this[this._tablettTARIF_PROMO._PVTTC_E_4Column] = value; }
+            public bool Is_PVTTC_E_4Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_4Column); public void Set_PVTTC_E_4Null() => this[this._tablettTARIF_PROMO._PVTTC_E_4Column] = Convert.DBNull;
+            public decimal _PVTTC_E_5 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_E_5Column); set => this[this._tablettTARIF_PROMO._PVTTC_E_5Column] = value; }
+            public bool Is_PVTTC_E_5Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_5Column); public void Set_PVTTC_E_5Null() => this[this._tablettTARIF_PROMO._PVTTC_E_5Column] = Convert.DBNull;
+            public decimal _PVTTC_E_6 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_E_6Column); set => this[this._tablettTARIF_PROMO._PVTTC_E_6Column] = value; }
+            public bool Is_PVTTC_E_6Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_6Column); public void Set_PVTTC_E_6Null() => this[this._tablettTARIF_PROMO._PVTTC_E_6Column] = Convert.DBNull;
+            public decimal _PVTTC_E_7 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_E_7Column); set => this[this._tablettTARIF_PROMO._PVTTC_E_7Column] = value; }
+            public bool Is_PVTTC_E_7Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_7Column); public void Set_PVTTC_E_7Null() => this[this._tablettTARIF_PROMO._PVTTC_E_7Column] = Convert.DBNull;
+            public decimal _PVTTC_E_8 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_E_8Column); set => this[this._tablettTARIF_PROMO._PVTTC_E_8Column] = value; }
+            public bool Is_PVTTC_E_8Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_8Column); public void Set_PVTTC_E_8Null() => this[this._tablettTARIF_PROMO._PVTTC_E_8Column] = Convert.DBNull;
+            public decimal _PVTTC_E_9 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_E_9Column); set => this[this._tablettTARIF_PROMO._PVTTC_E_9Column] = value; }
+            public bool Is_PVTTC_E_9Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_9Column); public void Set_PVTTC_E_9Null() => this[this._tablettTARIF_PROMO._PVTTC_E_9Column] = Convert.DBNull;
+            public decimal _PVTTC_E_10 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_E_10Column); set => this[this._tablettTARIF_PROMO._PVTTC_E_10Column] = value; }
+            public bool Is_PVTTC_E_10Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_E_10Column); public void Set_PVTTC_E_10Null() => this[this._tablettTARIF_PROMO._PVTTC_E_10Column] = Convert.DBNull;
+            public decimal _PVTTC_L_1 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_L_1Column); set => this[this._tablettTARIF_PROMO._PVTTC_L_1Column] = value; }
+            public bool Is_PVTTC_L_1Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_1Column); public void Set_PVTTC_L_1Null() => this[this._tablettTARIF_PROMO._PVTTC_L_1Column] = Convert.DBNull;
+            public decimal _PVTTC_L_2 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_L_2Column); set => this[this._tablettTARIF_PROMO._PVTTC_L_2Column] = value; }
+            public bool Is_PVTTC_L_2Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_2Column); public void Set_PVTTC_L_2Null() => this[this._tablettTARIF_PROMO._PVTTC_L_2Column] = Convert.DBNull;
+            public decimal _PVTTC_L_3 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_L_3Column); set => this[this._tablettTARIF_PROMO._PVTTC_L_3Column] = value; }
+            public bool Is_PVTTC_L_3Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_3Column); public void Set_PVTTC_L_3Null() => this[this._tablettTARIF_PROMO._PVTTC_L_3Column] = Convert.DBNull;
+            public decimal _PVTTC_L_4 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_L_4Column); set => this[this._tablettTARIF_PROMO._PVTTC_L_4Column] = value; }
+            public bool Is_PVTTC_L_4Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_4Column); public void Set_PVTTC_L_4Null() => this[this._tablettTARIF_PROMO._PVTTC_L_4Column] = Convert.DBNull;
+            public decimal _PVTTC_L_5 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_L_5Column); set => this[this._tablettTARIF_PROMO._PVTTC_L_5Column] = value; }
+            public bool Is_PVTTC_L_5Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_5Column); public void Set_PVTTC_L_5Null() => this[this._tablettTARIF_PROMO._PVTTC_L_5Column] = Convert.DBNull;
+            public decimal _PVTTC_L_6 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_L_6Column); set => this[this._tablettTARIF_PROMO._PVTTC_L_6Column] = value; }
+            public bool Is_PVTTC_L_6Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_6Column); public void Set_PVTTC_L_6Null() => this[this._tablettTARIF_PROMO._PVTTC_L_6Column] = Convert.DBNull;
+            public decimal _PVTTC_L_7 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_L_7Column); set => this[this._tablettTARIF_PROMO._PVTTC_L_7Column] = value; }
+            public bool Is_PVTTC_L_7Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_7Column); public void Set_PVTTC_L_7Null() => this[this._tablettTARIF_PROMO._PVTTC_L_7Column] = Convert.DBNull;
+            public decimal _PVTTC_L_8 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_L_8Column); set => this[this._tablettTARIF_PROMO._PVTTC_L_8Column] = value; }
+            public bool Is_PVTTC_L_8Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_8Column); public void Set_PVTTC_L_8Null() => this[this._tablettTARIF_PROMO._PVTTC_L_8Column] = Convert.DBNull;
+            public decimal _PVTTC_L_9 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_L_9Column); set => this[this._tablettTARIF_PROMO._PVTTC_L_9Column] = value; }
+            public bool Is_PVTTC_L_9Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_9Column); public void Set_PVTTC_L_9Null() => this[this._tablettTARIF_PROMO._PVTTC_L_9Column] = Convert.DBNull;
+            public decimal _PVTTC_L_10 { get => this.Typed<decimal>(this._tablettTARIF_PROMO._PVTTC_L_10Column); set => this[this._tablettTARIF_PROMO._PVTTC_L_10Column] = value; }
+            public bool Is_PVTTC_L_10Null() => this.IsNull(this._tablettTARIF_PROMO._PVTTC_L_10Column); public void Set_PVTTC_L_10Null() => this[this._tablettTARIF_PROMO._PVTTC_L_10Column] = Convert.DBNull;
+            public decimal QTE_1 { get => this.Typed<decimal>(this._tablettTARIF_PROMO.QTE_1Column); set => this[this._tablettTARIF_PROMO.QTE_1Column] = value; }
+            public bool IsQTE_1Null() => this.IsNull(this._tablettTARIF_PROMO.QTE_1Column); public void SetQTE_1Null() => this[this._tablettTARIF_PROMO.QTE_1Column] = Convert.DBNull;
+            public decimal QTE_2 { get => this.Typed<decimal>(this._tablettTARIF_PROMO.QTE_2Column); set => this[this._tablettTARIF_PROMO.QTE_2Column] = value; }
+            public bool IsQTE_2Null() => this.IsNull(this._tablettTARIF_PROMO.QTE_2Column); public void SetQTE_2Null() => this[this._tablettTARIF_PROMO.QTE_2Column] = Convert.DBNull;
+            public decimal QTE_3 { get => this.Typed<decimal>(this._tablettTARIF_PROMO.QTE_3Column); set => this[this._tablettTARIF_PROMO.QTE_3Column] = value; }
+            public bool IsQTE_3Null() => this.IsNull(this._tablettTARIF_PROMO.QTE_3Column); public void SetQTE_3Null() => this[this._tablettTARIF_PROMO.QTE_3Column] = Convert.DBNull;
+            public decimal QTE_4 { get => this.Typed<decimal>(this._tablettTARIF_PROMO.QTE_4Column); set => this[this._tablettTARIF_PROMO.QTE_4Column] = value; }
+            public bool IsQTE_4Null() => this.IsNull(this._tablettTARIF_PROMO.QTE_4Column); public void SetQTE_4Null() => this[this._tablettTARIF_PROMO.QTE_4Column] = Convert.DBNull;
+            public decimal QTE_5 { get => this.Typed<decimal>(this._tablettTARIF_PROMO.QTE_5Column); set => this[this._tablettTARIF_PROMO.QTE_5Column] = value; }
+            public bool IsQTE_5Null() => this.IsNull(this._tablettTARIF_PROMO.QTE_5Column); public void SetQTE_5Null() => this[this._tablettTARIF_PROMO.QTE_5Column] = Convert.DBNull;
+            public decimal QTE_6 { get => this.Typed<decimal>(this._tablettTARIF_PROMO.QTE_6Column); set => this[this._tablettTARIF_PROMO.QTE_6Column] = value; }
+            public bool IsQTE_6Null() => this.IsNull(this._tablettTARIF_PROMO.QTE_6Column); public void SetQTE_6Null() => this[this._tablettTARIF_PROMO.QTE_6Column] = Convert.DBNull;
+            public decimal QTE_7 { get => this.Typed<decimal>(this._tablettTARIF_PROMO.QTE_7Column); set => this[this._tablettTARIF_PROMO.QTE_7Column] = value; }
+            public bool IsQTE_7Null() => this.IsNull(this._tablettTARIF_PROMO.QTE_7Column); public void SetQTE_7Null() => this[this._tablettTARIF_PROMO.QTE_7Column] = Convert.DBNull;
+            public decimal QTE_8 { get => this.Typed<decimal>(this._tablettTARIF_PROMO.QTE_8Column); set => this[this._tablettTARIF_PROMO.QTE_8Column] = value; }
+            public bool IsQTE_8Null() => this.IsNull(this._tablettTARIF_PROMO.QTE_8Column); public void SetQTE_8Null() => this[this._tablettTARIF_PROMO.QTE_8Column] = Convert.DBNull;
+            public decimal QTE_9 { get => this.Typed<decimal>(this._tablettTARIF_PROMO.QTE_9Column); set => this[this._tablettTARIF_PROMO.QTE_9Column] = value; }
+            public bool IsQTE_9Null() => this.IsNull(this._tablettTARIF_PROMO.QTE_9Column); public void SetQTE_9Null() => this[this._tablettTARIF_PROMO.QTE_9Column] = Convert.DBNull;
+            public decimal QTE_10 { get => this.Typed<decimal>(this._tablettTARIF_PROMO.QTE_10Column); set => this[this._tablettTARIF_PROMO.QTE_10Column] = value; }
+            public bool IsQTE_10Null() => this.IsNull(this._tablettTARIF_PROMO.QTE_10Column); public void SetQTE_10Null() => this[this._tablettTARIF_PROMO.QTE_10Column] = Convert.DBNull;
+            public decimal QTEMIN { get => this.Typed<decimal>(this._tablettTARIF_PROMO.QTEMINColumn); set => this[this._tablettTARIF_PROMO.QTEMINColumn] = value; }
+            public bool IsQTEMINNull() => this.IsNull(this._tablettTARIF_PROMO.QTEMINColumn); public void SetQTEMINNull() => this[this._tablettTARIF_PROMO.QTEMINColumn] = Convert.DBNull;
+            public decimal REMISE1 { get => this.Typed<decimal>(this._tablettTARIF_PROMO.REMISE1Column); set => this[this._tablettTARIF_PROMO.REMISE1Column] = value; }
+            public bool IsREMISE1Null() => this.IsNull(this._tablettTARIF_PROMO.REMISE1Column); public void SetREMISE1Null() => this[this._tablettTARIF_PROMO.REMISE1Column] = Convert.DBNull;
+            public decimal REMISE2 { get => this.Typed<decimal>(this._tablettTARIF_PROMO.REMISE2Column); set => this[this._tablettTARIF_PROMO.REMISE2Column] = value; }
+            public bool IsREMISE2Null() => this.IsNull(this._tablettTARIF_PROMO.REMISE2Column); public void SetREMISE2Null() => this[this._tablettTARIF_PROMO.REMISE2Column] = Convert.DBNull;
+            public decimal TTCPUB_EURO { get => this.Typed<decimal>(this._tablettTARIF_PROMO.TTCPUB_EUROColumn); set => this[this._tablettTARIF_PROMO.TTCPUB_EUROColumn] = value; }
+            public bool IsTTCPUB_EURONull() => this.IsNull(this._tablettTARIF_PROMO.TTCPUB_EUROColumn); public void SetTTCPUB_EURONull() => this[this._tablettTARIF_PROMO.TTCPUB_EUROColumn] = Convert.DBNull;
+            public decimal TTCPUB_LOCAL { get => this.Typed<decimal>(this._tablettTARIF_PROMO.TTCPUB_LOCALColumn); set => this[this._tablettTARIF_PROMO.TTCPUB_LOCALColumn] = value; }
+            public bool IsTTCPUB_LOCALNull() => this.IsNull(this._tablettTARIF_PROMO.TTCPUB_LOCALColumn); public void SetTTCPUB_LOCALNull() => this[this._tablettTARIF_PROMO.TTCPUB_LOCALColumn] = Convert.DBNull;
+            public decimal TTC_EURO { get => this.Typed<decimal>(this._tablettTARIF_PROMO.TTC_EUROColumn); set => this[this._tablettTARIF_PROMO.TTC_EUROColumn] = value; }
+            public bool IsTTC_EURONull() => this.IsNull(this._tablettTARIF_PROMO.TTC_EUROColumn); public void SetTTC_EURONull() => this[this._tablettTARIF_PROMO.TTC_EUROColumn] = Convert.DBNull;
+            public decimal TTC_LOCAL { get => this.Typed<decimal>(this._tablettTARIF_PROMO.TTC_LOCALColumn); set => this[this._tablettTARIF_PROMO.TTC_LOCALColumn] = value; }
+            public bool IsTTC_LOCALNull() => this.IsNull(this._tablettTARIF_PROMO.TTC_LOCALColumn); public void SetTTC_LOCALNull() => this[this._tablettTARIF_PROMO.TTC_LOCALColumn] = Convert.DBNull;
+            public string _TYPE_UNITE { get => this.Typed<string>(this._tablettTARIF_PROMO._TYPE_UNITEColumn); set => this[this._tablettTARIF_PROMO._TYPE_UNITEColumn] = value; }
+            public bool Is_TYPE_UNITENull() => this.IsNull(this._tablettTARIF_PROMO._TYPE_UNITEColumn); public void Set_TYPE_UNITENull() => this[this._tablettTARIF_PROMO._TYPE_UNITEColumn] = Convert.DBNull;
+            public DateTime DATDEB { get => this.Typed<DateTime>(this._tablettTARIF_PROMO.DATDEBColumn); set => this[this._tablettTARIF_PROMO.DATDEBColumn] = value; }
+            public bool IsDATDEBNull() => this.IsNull(this._tablettTARIF_PROMO.DATDEBColumn); public void SetDATDEBNull() => this[this._tablettTARIF_PROMO.DATDEBColumn] = Convert.DBNull;
+            public DateTime DATFIN { get => this.Typed<DateTime>(this._tablettTARIF_PROMO.DATFINColumn); set => this[this._tablettTARIF_PROMO.DATFINColumn] = value; }
+            public bool IsDATFINNull() => this.IsNull(this._tablettTARIF_PROMO.DATFINColumn); public void SetDATFINNull() => this[this._tablettTARIF_PROMO.DATFINColumn] = Convert.DBNull;
+            public decimal TTCECO { get => this.Typed<decimal>(this._tablettTARIF_PROMO.TTCECOColumn); set => this[this._tablettTARIF_PROMO.TTCECOColumn] = value; }
+            public bool IsTTCECONull() => this.IsNull(this._tablettTARIF_PROMO.TTCECOColumn); public void SetTTCECONull() => this[this._tablettTARIF_PROMO.TTCECOColumn] = Convert.DBNull;
+            public decimal DEEE { get => this.Typed<decimal>(this._tablettTARIF_PROMO.DEEEColumn); set => this[this._tablettTARIF_PROMO.DEEEColumn] = value; }
+            public bool IsDEEENull() => this.IsNull(this._tablettTARIF_PROMO.DEEEColumn); public void SetDEEENull() => this[this._tablettTARIF_PROMO.DEEEColumn] = Convert.DBNull;
+            public string COMMENTAIRE { get => this.Typed<string>(this._tablettTARIF_PROMO.COMMENTAIREColumn); set => this[this._tablettTARIF_PROMO.COMMENTAIREColumn] = value; }
+            public bool IsCOMMENTAIRENull() => this.IsNull(this._tablettTARIF_PROMO.COMMENTAIREColumn); public void SetCOMMENTAIRENull() => this[this._tablettTARIF_PROMO.COMMENTAIREColumn] = Convert.DBNull;
         }
     }
 }
