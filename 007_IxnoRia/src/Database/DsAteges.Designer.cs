@@ -105,7 +105,7 @@ namespace IxnoRia.Database {
                         this.tablettAteges.IdColumn}, new global::System.Data.DataColumn[] {
                         this.tablettItc.IdAtegesColumn});
             this.tablettItc.Constraints.Add(fkc);
-            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.None;
+            fkc.AcceptRejectRule = global::System.Data.AcceptRejectRule.Cascade;
             fkc.DeleteRule = global::System.Data.Rule.Cascade;
             fkc.UpdateRule = global::System.Data.Rule.Cascade;
             this.relationFK_ttAteges_ttItc = new global::System.Data.DataRelation("FK_ttAteges_ttItc", new global::System.Data.DataColumn[] {
