@@ -114,6 +114,8 @@ namespace PeldaRio
             Logs.ecritlog(0, string.Format("Service Jaldevik Version {0}",Version));
             Logs.ecritlog(Logs.DEBUG, "Current User : "+WindowsIdentity.GetCurrent().Name);
             Logs.ecritlog(Logs.DEBUG, RuntimeInformation.FrameworkDescription ?? "");
+            appdir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+            Outils = Params.GetConfig().ttOutils.FirstOrDefault();
             FileInfo fiVersion = new FileInfo(Path.Combine(Params.InstallPath, "Config", "service.version"));
             if (!fiVersion.Exists)
             {

@@ -54,7 +54,7 @@ namespace PeldaRio{
 		public MainForm()
 		{
 			this.InitializeComponent();
-			appdir = System.IO.Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
+			appdir = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
 			conffile = System.IO.Path.Combine(appdir, "config.xml");
 			foreach(string sName in PrinterSettings.InstalledPrinters){
 				C_Afficheur.Items.Add(sName);
@@ -69,6 +69,20 @@ namespace PeldaRio{
 		// Installation du service
 		void B_InstallClick(object sender, EventArgs e)
 		{
+			LanceInstallUtil("");
+		}
+
+		// Appel du framework .Net et de son utilitaire InstallUtil sur le service
+		private bool LanceInstallUtil(string options)
+		{
+			string InstallUtil = System.IO.Path.Combine(System.Runtime.InteropServices.RuntimeEnvironment.GetRuntimeDirectory(), "InstallUtil.exe");
+			if(!System.IO.File.Exists(InstallUtil)){
+				MessageBox.Show("L'utilitaire InstallUtil.exe est introuvable. Essayez de réinstaller le framework .Net");
+				return false;
+			}
+			Process proc = Process.Start(InstallUtil, options + "\"" + System.IO.Path.Combine(appdir, "ServiceJaldevik.exe") + "\"");
+			proc.WaitForExit();
+			return proc.ExitCode == 0;
 		}
 
 		// Suppression du service
@@ -86,6 +100,7 @@ namespace PeldaRio{
 			{
 				MessageBox.Show("Impossible d'arreter le service.\n" + ex.Message);
 			}
+			OsService = LanceInstallUtil("/u ");
 
 			if(!OsService){
 				L_Etat.Text = "Echec de la suppression" ;
@@ -157,12 +172,13 @@ namespace PeldaRio{
 		// Test port
 		void Button1Click(object sender, EventArgs e)
 		{
+			MessageBox.Show(new ServiceJaldevik().EnvoiTPE(T_Tpe.Text, "25.34"));
 		}
 
 		//Enregistrement d'un nouveau parametrage
 		private void Btn_EnregClick(object sender, EventArgs e)
 		{
-			string Fichier = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName), "config.xml");
+			string Fichier = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Application.ExecutablePath), "config.xml");
 			XmlDocument doc=new XmlDocument();
 			XmlDeclaration dec=doc.CreateXmlDeclaration("1.0","UTF-8",null);
 			// The document is still empty, so root is null and InsertBefore appends the
@@ -244,7 +260,7 @@ namespace PeldaRio{
 		// Bouton Ouvrir port du firewall
 		void B_FirewallClick(object sender, EventArgs e)
 		{
-			string fw = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName), "ServiceJaldevik.exe");
+			string fw = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Application.ExecutablePath), "ServiceJaldevik.exe");
 
 			NetFwTypeLib.INetFwMgr manager = (NetFwTypeLib.INetFwMgr) Activator.CreateInstance(Type.GetTypeFromProgID("HNetCfg.FwMgr"));
 			// Only the current firewall profile is checked and changed.
@@ -275,10 +291,12 @@ namespace PeldaRio{
 
 		private void B_TestAffClick(object sender, EventArgs e)
 		{
+			new ServiceJaldevik().EnvoiAfficheur(C_Afficheur.Text, "Test afficheur");
 		}
 
 		private void B_TestCaisseClick(object sender, EventArgs e)
 		{
+			new ServiceJaldevik().OuvreTiroir(T_Tiroir.Text);
 		}
 
 		// Choix du port (F1)
@@ -295,6 +313,12 @@ namespace PeldaRio{
 
 		private void b_testsign_Click(object sender, EventArgs e)
 		{
+			string Retour = new ServiceJaldevik().envoiSign("Test qui", "Test quoi");
+			if(Retour.StartsWith("NON:")){
+				MessageBox.Show(Retour);
+				return;
+			}
+			pb_sign.Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(Convert.FromBase64String(Retour)));
 		}
 
 		protected override void Dispose(bool disposing)
