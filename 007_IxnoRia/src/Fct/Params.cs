@@ -22,7 +22,7 @@ namespace IxnoRia.Fct
                 if (string.IsNullOrEmpty(path))
                     path = Environment.OSVersion.Platform == PlatformID.Win32NT
                         ? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Jaldevik")
-                        : AppDomain.CurrentDomain.BaseDirectory;
+                        : AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
                 Directory.CreateDirectory(Path.Combine(path, "Config"));
                 return path;
             }
