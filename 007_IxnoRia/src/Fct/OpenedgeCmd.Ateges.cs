@@ -98,7 +98,7 @@ namespace IxnoRia.Fct
                     ExitMessage = "Dossier de mise à jour " + pOrigine + " introuvable.";
                     return;
                 }
-                CopieDossier(pOrigine, CheminAteges, pDossiersSpecif.Split(new[] { ',', ';' }, System.StringSplitOptions.RemoveEmptyEntries));
+                CopieDossier(pOrigine, CheminAteges, pDossiersSpecif.Split(new[] { ',', ';' }, global::System.StringSplitOptions.RemoveEmptyEntries));
                 Procedure("majjaldevik", "", CodeSoc);
             });
         }

@@ -1,3 +1,4 @@
+using IxnoRia.System;
 
 namespace IxnoRia.Outils
 {

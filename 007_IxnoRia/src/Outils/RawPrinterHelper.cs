@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Text;
+using IxnoRia.System;
 
 namespace IxnoRia.Outils
 {

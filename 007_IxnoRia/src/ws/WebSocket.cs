@@ -35,7 +35,7 @@ namespace IxnoRia.ws
             client.OnError += (s, e) => Error?.Invoke(this, e);
             client.OnDisconnected += (s, e) => Disconnect?.Invoke(this, e);
             client.OnAny((name, response) => Message?.Invoke(this, new MessageEventArgs(name, response.ToString())));
-            client.ConnectAsync().ContinueWith(t => Error?.Invoke(this, t.Exception.GetBaseException().Message), System.Threading.Tasks.TaskContinuationOptions.OnlyOnFaulted);
+            client.ConnectAsync().ContinueWith(t => Error?.Invoke(this, t.Exception.GetBaseException().Message), global::System.Threading.Tasks.TaskContinuationOptions.OnlyOnFaulted);
         }
 
         public void stop()

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace IxnoRia.Outils
+namespace IxnoRia.System
 {
     /// <summary>
     /// Appels Windows (mpr.dll, winspool.drv) des partages réseau et de l'impression brute.
