@@ -1,0 +1,68 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
+using IxnoRia.Fct;
+using Xunit;
+
+namespace ServiceJaldevik.Tests
+{
+    /// <summary>S11: the service's self-update against the FTP stand-in (stubs/ftp) serving version zips.</summary>
+    [Collection("Jobs")]
+    public class MajServiceTests : IDisposable
+    {
+        readonly JobsHarness h = new JobsHarness();
+        readonly string versions;
+
+        public MajServiceTests()
+        {
+            string root = Path.Combine(h.Home, "ftp");
+            versions = Path.Combine(root, "90-SERVICEITECK");
+            Directory.CreateDirectory(versions);
+            Params.SaveConfig(h.Config());
+            h.StandIn(21, "node", "stubs/ftp/server.js " + root);
+        }
+
+        void Version(string name)
+        {
+            using (ZipArchive z = ZipFile.Open(Path.Combine(versions, name + ".zip"), ZipArchiveMode.Create))
+                using (StreamWriter w = new StreamWriter(z.CreateEntry("ScriptMaj.bat").Open())) w.Write("rem " + name);
+        }
+
+        string Extracted => Path.Combine(h.Home, "maj", "ScriptMaj.bat");
+
+        [Fact]
+        public void NewerVersionIsDownloadedExtractedAndItsScriptLaunched()
+        {
+            Version("0.0.29");
+            Version("0.0.31");
+            File.WriteAllText(Path.Combine(versions, "notes.txt"), "");
+            JobsHarness.Call(new PeldaRio.ServiceJaldevik(), "MajService");
+            Assert.Equal("rem 0.0.31", File.ReadAllText(Extracted));
+            Assert.False(File.Exists(Path.Combine(h.Home, "maj", "0.0.31.zip")));
+            Assert.Contains("Lancement du script d'installation", h.Log());
+        }
+
+        [Fact]
+        public void NothingNewerOrTheConfigurationProgramRunningLeavesTheServiceAsItIs()
+        {
+            Version("0.0.30");
+            JobsHarness.Call(new PeldaRio.ServiceJaldevik(), "MajService");
+            Assert.False(File.Exists(Extracted));
+
+            Version("0.0.31");
+            string fake = Path.Combine(h.Home, "ParamServiceJaldevik");
+            File.Copy("/bin/sleep", fake);
+            using (Process p = Process.Start(fake, "30"))
+            {
+                JobsHarness.Call(new PeldaRio.ServiceJaldevik(), "MajService");
+                p.Kill();
+                p.WaitForExit();
+            }
+            Assert.False(File.Exists(Extracted));
+            Assert.Contains("la fenêtre de configuration est en cours d'exécution", h.Log());
+        }
+
+        public void Dispose() => h.Dispose();
+    }
+}
