@@ -9,6 +9,11 @@ namespace JaldevikCore.Outils
     /// </summary>
     public static class Couleurs
     {
+        /// <summary>Couleurs des branches de mise à jour.</summary>
+        public static readonly Color CouleurTest = Color.FromArgb(230, 126, 34);
+        public static readonly Color CouleurPreprod = Color.FromArgb(142, 68, 173);
+        public static readonly Color CouleurProd = Color.FromArgb(103, 171, 103);
+
         public enum ThemeCouleur { Aucune, Principale, FondSaisie, FondActions, TexteOnglet, N12_GrisEcriture, Gris3 }
 
         public static Color Get(ThemeCouleur code)

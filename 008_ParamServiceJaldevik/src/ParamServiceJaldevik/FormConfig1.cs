@@ -116,7 +116,7 @@ namespace ParamServiceJaldevik
             this.BtnStart = new JaldevikCore.Outils.Saisie.Bouton();
             this.BtnUninstall = new JaldevikCore.Outils.Saisie.Bouton();
             this.BtnInstall = new JaldevikCore.Outils.Saisie.Bouton();
-            this.SvcControl = new System.ServiceProcess.ServiceController();
+            this.SvcControl = new System.ServiceProcess.ServiceController("ServiceJaldevik");
             this.ToolTipMgr = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
             this.B_Logs = new JaldevikCore.Outils.Saisie.Bouton();
             this.B_Enreg = new JaldevikCore.Outils.Saisie.Bouton();
@@ -671,7 +671,8 @@ namespace ParamServiceJaldevik
             // 
             // SvcControl
             // 
-            this.SvcControl.ServiceName = "ServiceJaldevik";
+            // Named in the constructor above: Mono's ServiceName setter throws (no service manager there).
+            // this.SvcControl.ServiceName = "ServiceJaldevik";
             // 
             // ToolTipMgr
             // 

@@ -9,20 +9,17 @@ namespace JaldevikCore.Outils.Gui
 {
     /// <summary>
     /// Fenêtre de base : bandeau de titre, corps (PanCorpsFenetre.ClientArea reçoit les contrôles de
-    /// la fenêtre fille) et barre de progression que les traitements montrent, même depuis un thread.
+    /// la fenêtre fille).
     /// </summary>
-    public class Fenetre : Form
+    public class Fenetre : FenetreBase
     {
         protected Panneau PanContenu;
         protected Bandeau BandeauTitre;
         protected Panneau PanCorpsFenetre;
         protected Panneau PanImpression;
-        protected Panneau ProgBar;
         protected DataSet dsAide;
         protected DataSet dsenvironnement;
         protected DataSet dsSociete;
-        private Label L_Progbar;
-        private ProgressBar Progression;
         private Image icone;
 
         public Fenetre()
@@ -34,17 +31,10 @@ namespace JaldevikCore.Outils.Gui
             BandeauTitre = new Bandeau { Dock = DockStyle.Top, Height = 35, Name = "BandeauTitre" };
             PanCorpsFenetre = new Panneau { Dock = DockStyle.Fill, Name = "PanCorpsFenetre", ChangeCouleur = false };
             PanImpression = new Panneau { Visible = false, Name = "PanImpression", Size = new Size(40, 40) };
-            ProgBar = new Panneau { Visible = false, Name = "ProgBar", Size = new Size(444, 80), ChangeCouleur = false, BackColor = Color.White };
-            ProgBar.Appearance.BorderColor = Couleurs.Get(Couleurs.ThemeCouleur.Principale);
-            L_Progbar = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
-            Progression = new ProgressBar { Dock = DockStyle.Bottom, Height = 20, Style = ProgressBarStyle.Marquee };
-            ProgBar.ClientArea.Controls.Add(L_Progbar);
-            ProgBar.ClientArea.Controls.Add(Progression);
             PanContenu.ClientArea.Controls.Add(PanCorpsFenetre);
             PanContenu.ClientArea.Controls.Add(BandeauTitre);
             Controls.Add(PanContenu);
             Controls.Add(PanImpression);
-            Controls.Add(ProgBar);
         }
 
         /// <summary>Titre affiché dans le bandeau et la barre de la fenêtre.</summary>
@@ -59,6 +49,26 @@ namespace JaldevikCore.Outils.Gui
         {
             get { return icone; }
             set { icone = value; BandeauTitre.Icone = value; }
+        }
+
+    }
+
+    /// <summary>Fenêtre avec la barre de progression que les traitements montrent, même depuis un thread.</summary>
+    public class FenetreBase : Form
+    {
+        protected Panneau ProgBar;
+        private Label L_Progbar;
+        private ProgressBar Progression;
+
+        public FenetreBase()
+        {
+            ProgBar = new Panneau { Visible = false, Name = "ProgBar", Size = new Size(444, 80), ChangeCouleur = false, BackColor = Color.White };
+            ProgBar.Appearance.BorderColor = Couleurs.Get(Couleurs.ThemeCouleur.Principale);
+            L_Progbar = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
+            Progression = new ProgressBar { Dock = DockStyle.Bottom, Height = 20, Style = ProgressBarStyle.Marquee };
+            ProgBar.ClientArea.Controls.Add(L_Progbar);
+            ProgBar.ClientArea.Controls.Add(Progression);
+            Controls.Add(ProgBar);
         }
 
         /// <summary>Affiche la barre de progression au centre de la fenêtre.</summary>

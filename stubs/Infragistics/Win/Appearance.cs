@@ -15,7 +15,7 @@ namespace Infragistics.Win
     public enum GradientStyle { Default, None, Vertical, Horizontal }
     public enum ImageBackgroundStyle { Default, Centered, Stretched, Tiled }
     public enum UIElementBorderStyle { Default, None, Solid, Dotted, Dashed, Inset, Raised, Rounded4 }
-    public enum UIElementButtonStyle { Default, Button, Button3D, ButtonSoft, Flat, FlatBorder, FlatBorderless, Borderless, Popup, PopupBorderless }
+    public enum UIElementButtonStyle { Default, Button, Button3D, ButtonSoft, Flat, FlatBorder, FlatBorder3D, FlatBorderless, Borderless, Popup, PopupBorderless }
     public enum ButtonDisplayStyle { Always, Never, OnMouseEnter, OnMouseHover }
     public enum ToolTipImage { Default, None, Info, Warning, Error }
 

@@ -161,7 +161,7 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class UltraTextEditor : UltraEditorBase
     {
-        public UltraTextEditor() : base(new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None })
+        public UltraTextEditor() : base(new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.None, AutoSize = false })
         {
             Box.TextChanged += (s, e) => { OnTextChanged(e); OnValueChanged(e); };
         }

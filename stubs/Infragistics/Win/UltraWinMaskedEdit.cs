@@ -14,7 +14,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         private EditAsType editAs;
         private DateTime day = DateTime.Today;
 
-        public UltraMaskedEdit() : base(new MaskedTextBox { BorderStyle = System.Windows.Forms.BorderStyle.None })
+        public UltraMaskedEdit() : base(new MaskedTextBox { BorderStyle = System.Windows.Forms.BorderStyle.None, AutoSize = false })
         {
             Box.TextChanged += (s, e) => { OnTextChanged(e); OnValueChanged(e); };
         }

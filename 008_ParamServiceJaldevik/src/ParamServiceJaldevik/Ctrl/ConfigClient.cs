@@ -1,4 +1,4 @@
-using ServiceJaldevik;
+using PeldaRio;
 using JaldevikCore.Outils.Gui;
 using JaldevikCore.Outils.Saisie;
 using IxnoRia.Database;

@@ -209,6 +209,7 @@ namespace ParamServiceJaldevik.Ctrl
         /// <summary> 
         /// Nettoyage des ressources utilisées.
         /// </summary>
+#if false // the same Dispose is in ConfigServeur.Designer.cs, built from there
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -218,6 +219,7 @@ namespace ParamServiceJaldevik.Ctrl
             base.Dispose(disposing);
         }
 
+#endif
         #endregion
     }
 }

@@ -2,7 +2,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinTabControl;
-using JaldevikCore.Outils.Ateges;
+// using JaldevikCore.Outils.Ateges; (nothing of it is used here, and no file gives it)
 using JaldevikCore.Outils.Ctrl;
 using JaldevikCore.Outils.Gui;
 using JaldevikCore.Outils.Saisie;
@@ -26,6 +26,7 @@ namespace ParamServiceJaldevik.Ctrl {
 		private OpenedgeCmd cmdSauv;
 		#endregion
 		#region Contrôles
+#if false // the same controls are declared in ConfigServeur.Designer.cs, built from there
 		private IContainer components;
 		private Onglets OngServeur;
 		private UltraTabSharedControlsPage ultraTabSharedControlsPage1;
@@ -141,6 +142,7 @@ namespace ParamServiceJaldevik.Ctrl {
 		private CustomLabel L_EtatNAS;
 		private CustomLabel L_EtatS3;
 		private Bouton Btn_CurrUser;
+#endif
 		#endregion
 		#region Accesseurs
 		public object DataSource {
