@@ -1033,7 +1033,8 @@ namespace PeldaRio
                 {
                     FileInfo fi = new FileInfo(cfgfile);
                     sw.WriteLine(fi.FullName);
-                    File.OpenRead(cfgfile).CopyTo(ns);
+                    sw.Flush();
+                    using (FileStream fileStreamRead = File.OpenRead(cfgfile)) fileStreamRead.CopyTo(ns);
                 }
                 else
                 {
@@ -1044,7 +1045,7 @@ namespace PeldaRio
             else
             {
                 Logs.ecritlog(2,"Config Ecriture");
-                FileStream fileStreamWriter = File.OpenWrite(cfgfile);
+                FileStream fileStreamWriter = File.Create(cfgfile);
                 StreamWriter stmw = new StreamWriter(fileStreamWriter);
                 while (!sr.EndOfStream)
                 {
