@@ -40,6 +40,8 @@ namespace ParamServiceJaldevik
         public FormConfig()
         {
             InitializeComponent();
+            Application.ThreadException += Application_ThreadException;
+            AppDomain.CurrentDomain.UnhandledException += CurrentDomain_UnhandledException;
             #region Détection des droits administrateurs
                 // IsInRole reads the current token, so a non-elevated process under UAC gets false
                 // even for an administrator account.
