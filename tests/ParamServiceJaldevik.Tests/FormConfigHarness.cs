@@ -41,9 +41,29 @@ namespace ParamServiceJaldevik.Tests
             File.WriteAllText(Path.Combine(Dlc, "properties", "conmgr.properties"), text);
         }
 
-        /// <summary>Shows FormConfig and waits until its connectivity tests have answered.</summary>
+        /// <summary>Stores a configuration made by the test, through the project's own Params.</summary>
+        protected DsAteges StoreConfig(Action<DsAteges> make)
+        {
+            DsAteges ds = Params.GetConfig();
+            make(ds);
+            Params.SaveConfig(ds);
+            return ds;
+        }
+
+        protected static DsAteges.ttBDDRow AddBdd(DsAteges ds, string nom, string dossierOE)
+        {
+            DsAteges.ttBDDRow bdd = ds.ttBDD.NewttBDDRow();
+            bdd.Nom = nom;
+            bdd.DossierOE = dossierOE;
+            bdd.CheminDb = "/bases/" + nom + ".db";
+            ds.ttBDD.AddttBDDRow(bdd);
+            return bdd;
+        }
+
+        /// <summary>Shows FormConfig (closing the one shown before) and waits until its connectivity tests have answered.</summary>
         protected FormConfig Open()
         {
+            Close();
             form = new FormConfig();
             form.Show();
             PumpUntil(() => Done(Field<CustomLabel>("LblEtatFTP").Text) && Done(Field<CustomLabel>("LblEtatSite").Text));
@@ -101,13 +121,19 @@ namespace ParamServiceJaldevik.Tests
             timer.Start();
         }
 
+        /// <summary>Lets the window's worker threads report back, then closes it.</summary>
+        private void Close()
+        {
+            if (form == null) return;
+            Pump(500);
+            form.Close();
+            form.Dispose();
+            form = null;
+        }
+
         public void Dispose()
         {
-            if (form != null)
-            {
-                form.Close();
-                form.Dispose();
-            }
+            Close();
             Environment.SetEnvironmentVariable("JALDEVIK_HOME", null);
             Environment.SetEnvironmentVariable("DLC", null);
             try { Directory.Delete(Home, true); } catch (IOException) { }

@@ -1,4 +1,3 @@
-using System.IO;
 using Infragistics.Win.UltraWinTabControl;
 using IxnoRia.Database;
 using IxnoRia.Fct;
@@ -14,14 +13,8 @@ namespace ParamServiceJaldevik.Tests
         [Fact]
         public void C1_OpenShowsStoredConfigurationIpSerialLogLevelServiceStateAndVersion()
         {
-            DsAteges ds = Params.GetConfig();
-            ds.ttOutils[0].LogLevel = 3;
-            DsAteges.ttBDDRow bdd = ds.ttBDD.NewttBDDRow();
-            bdd.Nom = "prod";
-            bdd.DossierOE = Dlc;
-            bdd.CheminDb = Path.Combine(Home, "prod.db");
-            ds.ttBDD.AddttBDDRow(bdd);
-            Params.SaveConfig(ds);
+            DsAteges.ttBDDRow bdd = null;
+            StoreConfig(ds => { ds.ttOutils[0].LogLevel = 3; bdd = AddBdd(ds, "prod", Dlc); });
 
             FormConfig f = Open();
 

@@ -147,7 +147,7 @@ namespace ParamServiceJaldevik
                             Logs.ecritlog(3, "Base de donnée trouvée : " + nom);
                             // The row key is display name plus OpenEdge folder, so a rescan
                             // updates existing rows instead of adding duplicates.
-                            DsAteges.ttBDDRow[] bddRows = (DsAteges.ttBDDRow[])dsAteges.ttBDD.Select("Nom = '" + nom + "' AND DossierOE = '" + dlc + "'");
+                            DsAteges.ttBDDRow[] bddRows = (DsAteges.ttBDDRow[])dsAteges.ttBDD.Select("Nom = '" + nom.Replace("'", "''") + "' AND DossierOE = '" + dlc.Replace("'", "''") + "'");
                             DsAteges.ttBDDRow bdd;
                             if (bddRows.Length == 0)
                             {

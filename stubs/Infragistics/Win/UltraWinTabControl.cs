@@ -80,7 +80,7 @@ namespace Infragistics.Win.UltraWinTabControl
         public bool Visible
         {
             get { return visible; }
-            set { visible = value; TabControl?.TabVisibleChanged(this); }
+            set { visible = value; TabControl?.OnUi(() => TabControl?.TabVisibleChanged(this)); }
         }
     }
 
@@ -110,14 +110,12 @@ namespace Infragistics.Win.UltraWinTabControl
 
         private void Insert(UltraTab tab)
         {
-            list.Add(tab);
-            owner.TabAdded(tab);
+            owner.OnUi(() => { list.Add(tab); owner.TabAdded(tab); });
         }
 
         public void Remove(UltraTab tab)
         {
-            if (!list.Remove(tab)) return;
-            owner.TabRemoved(tab);
+            owner.OnUi(() => { if (list.Remove(tab)) owner.TabRemoved(tab); });
         }
 
         public void RemoveAt(int index) { Remove(list[index]); }
@@ -204,8 +202,15 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public Control.ControlCollection SharedControls { get { return SharedControlsPage.Controls; } }
 
-        public UltraTab SelectedTab { get { return selected; } set { Select(value); } }
-        public UltraTab ActiveTab { get { return selected; } set { Select(value); } }
+        public UltraTab SelectedTab { get { return selected; } set { OnUi(() => Select(value)); } }
+        public UltraTab ActiveTab { get { return selected; } set { OnUi(() => Select(value)); } }
+
+        /// <summary>Changes of tabs made from another thread are done on the control's thread.</summary>
+        internal void OnUi(Action action)
+        {
+            if (InvokeRequired && IsHandleCreated) Invoke(action);
+            else action();
+        }
 
         private int HeaderHeight { get { return TabSize.Height > 0 ? TabSize.Height : Math.Max(Font.Height, ImageSize.Height) + 10; } }
 

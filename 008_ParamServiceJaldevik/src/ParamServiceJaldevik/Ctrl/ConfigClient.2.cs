@@ -212,6 +212,7 @@ namespace ParamServiceJaldevik.Ctrl
 
         private void srcAteges_CurrentChanged(object sender, EventArgs e)
         {
+            if (srcAteges.Current == null) return; // the last row was removed (its tab closed)
             CurrentAteges = (ttAtegesRow) ((DataRowView) srcAteges.Current).Row;
             GlobalCmd = new OpenedgeCmd(CurrentAteges.DossierOE, CurrentAteges.DossierAteges, "");
 

@@ -531,6 +531,7 @@ namespace ParamServiceJaldevik.Ctrl {
 		/// setId depend on the binding position at that moment.
 		/// </summary>
 		private void srcAteges_CurrentChanged(object sender, EventArgs e) {
+			if (srcAteges.Current == null) return; // the last row was removed (its tab closed)
 			this.CurrentBdd = ((DsAteges.ttBDDRow)((DataRowView)srcAteges.Current).Row);
 		}
 

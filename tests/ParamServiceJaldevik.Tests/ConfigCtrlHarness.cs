@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using IxnoRia.Database;
+using IxnoRia.Fct;
+using JaldevikCore.Outils.Ctrl;
+using JaldevikCore.Outils.Saisie;
+
+namespace ParamServiceJaldevik.Tests
+{
+    /// <summary>
+    /// A configuration made by the test (a stand-in database, an Ateges folder) stored through
+    /// Params, then the control FormConfig builds in the tab named key.
+    /// </summary>
+    public abstract class ConfigCtrlHarness : FormConfigHarness
+    {
+        /// <summary>The OpenEdge stand-in DLC (stubs/OpenEdge), whose tools the rows run.</summary>
+        protected static readonly string StubDlc = Repo("stubs", "OpenEdge");
+        protected readonly string Ateges;
+
+        protected ConfigCtrlHarness()
+        {
+            Ateges = Path.Combine(Home, "Ateges");
+            Directory.CreateDirectory(Path.Combine(Ateges, "SPECIF"));
+            File.WriteAllText(Path.Combine(Ateges, "SPECIF", "menu.p"), "specif");
+        }
+
+        protected static string Repo(params string[] parts)
+        {
+            string d = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(d, "stubs")))
+                d = Path.GetDirectoryName(d);
+            return Path.Combine(new[] { d }.Concat(parts).ToArray());
+        }
+
+        /// <summary>A stand-in database: the .db file and its .d1 records (KEY=VALUE).</summary>
+        protected static string Base(string db, params string[] records)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(db));
+            File.WriteAllText(db, "structure");
+            File.WriteAllLines(Path.ChangeExtension(db, ".d1"), records);
+            return db;
+        }
+
+        protected static DsAteges Store(Action<DsAteges> make)
+        {
+            DsAteges ds = Params.GetConfig();
+            make(ds);
+            Params.SaveConfig(ds);
+            return ds;
+        }
+
+        /// <summary>Opens FormConfig as Program builds it and returns the control of tab key.</summary>
+        protected T OpenTab<T>(string tabs, string key) where T : Control
+        {
+            Open();
+            Onglets ong = Field<Onglets>(tabs);
+            PumpUntil(() => ong.Tabs.Exists(key) && ong.Tabs[key].TabPage.Controls[key] != null);
+            ong.SelectedTab = ong.Tabs[key];
+            return (T)ong.Tabs[key].TabPage.Controls[key];
+        }
+
+        protected bool Busy() { return Field<Panneau>("ProgBar").Visible; }
+
+        /// <summary>Clicks a button, then pumps until the progress bar it shows is hidden again.</summary>
+        protected void Run(Control c, string button, Func<bool> done = null)
+        {
+            Field<Bouton>(c, button).PerformClick();
+            PumpUntil(() => !Busy() && (done == null || done()), 30000);
+        }
+
+        /// <summary>Clicks the button at the end of an editor field, as the user does.</summary>
+        protected static void EditorButton(UltraEditorBase editor)
+        {
+            typeof(UltraEditorBase).GetMethod("OnEditorButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(editor, new object[] { new EditorButtonEventArgs(editor.ButtonsRight[0], null) });
+        }
+    }
+}

@@ -1,0 +1,118 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using IxnoRia.Database;
+using IxnoRia.Fct;
+using JaldevikCore.Outils.Ctrl;
+using JaldevikCore.Outils.Saisie;
+using ParamServiceJaldevik.Ctrl;
+using Xunit;
+
+namespace ParamServiceJaldevik.Tests
+{
+    /// <summary>FormConfig's jobs after the start: OpenEdge scan, Ateges import, save, tabs, service state.</summary>
+    public class FormConfigJobsTests : FormConfigHarness
+    {
+        private bool Busy() { return Field<Panneau>("ProgBar").Visible; }
+
+        [Fact]
+        public void C2_FirstOpenScansConmgrDatabasesIntoSavedRowsAndTabs_RescanUpdatesThem()
+        {
+            WriteConmgr("prod", "/data/prod", "l'atelier", "/data/atelier");
+            Open();
+            Onglets bases = Field<Onglets>("Ong_Bdd");
+            PumpUntil(() => bases.Tabs.Count == 3 && !Busy());
+
+            DsAteges saved = Params.GetConfig();
+            Assert.Equal(new[] { "prod /data/prod.db", "l'atelier /data/atelier.db" }, saved.ttBDD.Select(r => r.Nom + " " + r.CheminDb));
+            Assert.All(saved.ttBDD, r => Assert.Equal(Dlc, r.DossierOE));
+            Assert.Equal("l'atelier", bases.Tabs["BDD_" + saved.ttBDD[1].Id].Text);
+
+            // The + of the database tabs scans again: same rows, path refreshed.
+            WriteConmgr("prod", "/data2/prod", "l'atelier", "/data/atelier");
+            bases.PerformNewTabButtonClick();
+            PumpUntil(() => Params.GetConfig().ttBDD[0].CheminDb == "/data2/prod.db");
+            PumpUntil(() => !Busy());
+            Assert.Equal(2, Params.GetConfig().ttBDD.Count);
+            Assert.Equal(3, bases.Tabs.Count);
+        }
+
+        [Fact]
+        public void C3_AtegesImportReadsMajappliAndItcFilesIntoSavedRowsAndATab()
+        {
+            StoreConfig(ds => AddBdd(ds, "prod", Dlc));
+            string folder = Path.Combine(Home, "Ateges l'ouest");
+            Directory.CreateDirectory(folder);
+            File.WriteAllLines(Path.Combine(folder, "majappli.txt"), new[] { "/maj/ateges", "specif", "1", "/bases/compta.db", "", "", "21:30" });
+            File.WriteAllLines(Path.Combine(folder, "compta.itc"), new[] { "1", "-db compta -H srv01 -S 2500", "-AppService asbroker1 -H srv01" });
+            Open();
+            Onglets ateges = Field<Onglets>("Ong_Ateges");
+
+            PickFolderWhenAsked(folder);
+            ateges.PerformNewTabButtonClick();
+
+            DsAteges saved = Params.GetConfig();
+            DsAteges.ttAtegesRow a = Assert.Single(saved.ttAteges);
+            Assert.Equal(new object[] { "Ateges l'ouest", folder, Dlc, "/maj/ateges", "specif", 1, new TimeSpan(21, 30, 0) },
+                new object[] { a.Nom, a.DossierAteges, a.DossierOE, a.OrigineMaj, a.DossiersSpecif, a.ModeMaj, a.HeureMaj.TimeOfDay });
+            DsAteges.ttItcRow itc = Assert.Single(saved.ttItc);
+            Assert.Equal(new object[] { "compta", a.Id, 1, "-db compta -H srv01 -S 2500", "-AppService asbroker1 -H srv01", "/bases/compta.db" },
+                new object[] { itc.Nom, itc.IdAteges, itc.ModeConnexion, itc.DBConnection, itc.Appserver, itc.CheminBase });
+            Assert.Equal("Ateges l'ouest", ateges.Tabs["Ate_" + a.Id].Text);
+            Assert.IsType<ConfigClient>(ateges.Tabs["Ate_" + a.Id].TabPage.Controls[0]);
+            Assert.False(ateges.Tabs["Aucun"].Visible);
+        }
+
+        [Fact]
+        public void C3_ItcWhoseFirstLineIsNotANumberStopsTheImportBeforeAnythingIsSaved()
+        {
+            StoreConfig(ds => AddBdd(ds, "prod", Dlc));
+            string folder = Path.Combine(Home, "Ateges");
+            Directory.CreateDirectory(folder);
+            File.WriteAllLines(Path.Combine(folder, "compta.itc"), new[] { "reseau", "-db compta" });
+            Open();
+
+            PickFolderWhenAsked(folder);
+            Assert.Throws<FormatException>(() => Field<Onglets>("Ong_Ateges").PerformNewTabButtonClick());
+            Assert.Empty(Params.GetConfig().ttAteges);
+        }
+
+        [Fact]
+        public void C4_ClosedTabRowGoesOnEnregistrerWithTheConfirmation_ReopenShowsTheSavedTabs()
+        {
+            DsAteges.ttBDDRow prod = null, test = null;
+            StoreConfig(ds => { prod = AddBdd(ds, "prod", Dlc); test = AddBdd(ds, "test", Dlc); });
+            Open();
+            Onglets bases = Field<Onglets>("Ong_Bdd");
+
+            bases.CloseTab(bases.Tabs["BDD_" + prod.Id]);
+            Assert.Equal(2, Params.GetConfig().ttBDD.Count);
+            CustomLabel confirmation = Field<CustomLabel>("L_SaveConf");
+            Field<Bouton>("B_Enreg").PerformClick();
+            Assert.True(confirmation.Visible);
+            Assert.Equal(new[] { "test" }, Params.GetConfig().ttBDD.Select(r => r.Nom));
+            PumpUntil(() => !confirmation.Visible, 5000);
+
+            Open();
+            bases = Field<Onglets>("Ong_Bdd");
+            Assert.Equal(new[] { "Aucun", "BDD_" + test.Id }, bases.Tabs.Cast<Infragistics.Win.UltraWinTabControl.UltraTab>().Select(t => t.Key));
+            bases.CloseTab(bases.Tabs["BDD_" + test.Id]);
+            Assert.True(bases.Tabs["Aucun"].Visible);
+        }
+
+        [Fact]
+        public void C5_NoServiceManagerHere_ServiceReadsNotInstalledAndOnlyInstallIsOffered()
+        {
+            StoreConfig(ds => AddBdd(ds, "prod", Dlc));
+            Open();
+            bool admin = Field<bool>("isElevated");
+
+            Assert.Equal("Non installé", Field<CustomLabel>("L_InstallService").Text);
+            Assert.Equal(admin ? "" : " - Vous devez disposer des droits administrateurs pour manipuler le service.", Field<CustomLabel>("L_EtatService").Text);
+            Assert.Equal(admin, Field<Bouton>("BtnInstall").Enabled);
+            Assert.False(Field<Bouton>("BtnStart").Enabled || Field<Bouton>("BtnStop").Enabled || Field<Bouton>("BtnUninstall").Enabled);
+            Assert.False(Field<Timer>("TimeSvc").Enabled);
+        }
+    }
+}
