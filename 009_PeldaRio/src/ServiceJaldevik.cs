@@ -98,6 +98,7 @@ namespace PeldaRio
         Dictionary<int, DateTime> NextMajDocs = new Dictionary<int, DateTime>();
         Dictionary<string, OpenedgeCmd> Commands = new Dictionary<string, OpenedgeCmd>();
         Dictionary<string, Thread> Threads = new Dictionary<string, Thread>();
+        Dictionary<Thread, Thread> WaitsFor = new Dictionary<Thread, Thread>();
 
         public ServiceJaldevik()
         {
@@ -631,11 +632,19 @@ namespace PeldaRio
             {
                 return;
             }
+            //Des traitements lancés à la même minute s'attendraient en boucle : celui qui est déjà attendu passe
+            lock (WaitsFor)
+            {
+                for (Thread t = Threads[key]; t != null; t = WaitsFor.TryGetValue(t, out Thread next) ? next : null)
+                    if (t == Thread.CurrentThread) return;
+                WaitsFor[Thread.CurrentThread] = Threads[key];
+            }
             Logs.ecritlog(2, "Attente du thread " + key + " (" + Threads[key].Name + ")");
             while (Threads[key].ThreadState != ThreadState.Stopped)
             {
                 Thread.Sleep(1000);
             }
+            lock (WaitsFor) WaitsFor.Remove(Thread.CurrentThread);
         }
         void thGenereSecours(object o)
         {

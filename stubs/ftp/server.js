@@ -1,11 +1,13 @@
 // Stand-in for the update FTP server ftp.soldadex.example: serves a folder whose
 // 90-SERVICEITECK/ holds the version zips (<major>.<minor>.<patch>.zip).
-// Usage: node server.js <root folder>   (port: FTP_PORT, default 21; login: FTP_USER / FTP_PASSWORD,
-// default the ones the service sends)
+// Usage: node server.js [root folder, default $FTP_ROOT or /tmp/jaldevik-ftp]   (port: FTP_PORT,
+// default 21; login: FTP_USER / FTP_PASSWORD, default the ones the service sends)
 const FtpSrv = require('ftp-srv');
 const bunyan = require('bunyan');
+const fs = require('fs');
 
-const root = process.argv[2] || __dirname + '/root';
+const root = process.argv[2] || process.env.FTP_ROOT || '/tmp/jaldevik-ftp';
+fs.mkdirSync(root + '/90-SERVICEITECK', { recursive: true });
 const user = process.env.FTP_USER || '<FTP_USER>';
 const password = process.env.FTP_PASSWORD || '<FTP_PASSWORD>';
 const ftp = new FtpSrv({

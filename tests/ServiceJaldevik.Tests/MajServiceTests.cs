@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
@@ -7,7 +8,10 @@ using Xunit;
 
 namespace ServiceJaldevik.Tests
 {
-    /// <summary>S11: the service's self-update against the FTP stand-in (stubs/ftp) serving version zips.</summary>
+    /// <summary>
+    /// S11: the service's self-update against the FTP stand-in (stubs/ftp) serving version zips from
+    /// $FTP_ROOT (default /tmp/jaldevik-ftp), started here when .ci/run has not.
+    /// </summary>
     [Collection("Jobs")]
     public class MajServiceTests : IDisposable
     {
@@ -16,15 +20,18 @@ namespace ServiceJaldevik.Tests
 
         public MajServiceTests()
         {
-            string root = Path.Combine(h.Home, "ftp");
+            string root = Environment.GetEnvironmentVariable("FTP_ROOT") ?? "/tmp/jaldevik-ftp";
             versions = Path.Combine(root, "90-SERVICEITECK");
             Directory.CreateDirectory(versions);
             Params.SaveConfig(h.Config());
             h.StandIn(21, "node", "stubs/ftp/server.js " + root);
         }
 
+        readonly List<string> made = new List<string>();
+
         void Version(string name)
         {
+            made.Add(name + ".zip");
             using (ZipArchive z = ZipFile.Open(Path.Combine(versions, name + ".zip"), ZipArchiveMode.Create))
                 using (StreamWriter w = new StreamWriter(z.CreateEntry("ScriptMaj.bat").Open())) w.Write("rem " + name);
         }
@@ -37,6 +44,7 @@ namespace ServiceJaldevik.Tests
             Version("0.0.29");
             Version("0.0.31");
             File.WriteAllText(Path.Combine(versions, "notes.txt"), "");
+            made.Add("notes.txt");
             JobsHarness.Call(new PeldaRio.ServiceJaldevik(), "MajService");
             Assert.Equal("rem 0.0.31", File.ReadAllText(Extracted));
             Assert.False(File.Exists(Path.Combine(h.Home, "maj", "0.0.31.zip")));
@@ -63,6 +71,10 @@ namespace ServiceJaldevik.Tests
             Assert.Contains("la fenêtre de configuration est en cours d'exécution", h.Log());
         }
 
-        public void Dispose() => h.Dispose();
+        public void Dispose()
+        {
+            foreach (string name in made) File.Delete(Path.Combine(versions, name));
+            h.Dispose();
+        }
     }
 }

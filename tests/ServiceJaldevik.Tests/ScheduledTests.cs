@@ -57,37 +57,35 @@ namespace ServiceJaldevik.Tests
 
         string OpenEdgeLog() => File.ReadAllText(Path.Combine(h.Home, "Logs", "OpenEdge-" + now.ToString("yyyyMMdd") + ".log"));
 
+        // Jobs of the same minute that may not run together wait for one another.
         [Theory]
-        [InlineData("secours")]
-        [InlineData("embarquee")]
-        [InlineData("blocs")]
-        [InlineData("indexes")]
-        [InlineData("mouchard")]
-        public void DatabaseJobRunsAtItsMinute(string job)
+        [InlineData("secours embarquee")]
+        [InlineData("blocs indexes mouchard")]
+        public void DatabaseJobsRunAtTheirMinute(string jobs)
         {
             Bdd(b =>
             {
-                if (job == "secours") { b.CheminSecours = Path.Combine(h.Home, "secours"); b.HeureGenSecours = now; }
-                if (job == "embarquee") { b.CheminEmbarque = Path.Combine(h.Home, "embarquee"); b.HeureGenEmbarque = now; b.NbHistoEmbarque = 6; }
-                if (job == "blocs") { b.VerifBlocs = true; b.TailleVerifBlocs = 10; b.HeureVerifBlocs = now; }
-                if (job == "indexes") { b.VerifIndexes = true; b.HeureVerifIndexes = now; }
-                if (job == "mouchard") { b.VerifMouchard = true; b.DureeMouchard = 3; b.HeureMouchard = now; }
+                if (jobs.Contains("secours")) { b.CheminSecours = Path.Combine(h.Home, "secours"); b.HeureGenSecours = now; }
+                if (jobs.Contains("embarquee")) { b.CheminEmbarque = Path.Combine(h.Home, "embarquee"); b.HeureGenEmbarque = now; b.NbHistoEmbarque = 6; }
+                if (jobs.Contains("blocs")) { b.VerifBlocs = true; b.TailleVerifBlocs = 10; b.HeureVerifBlocs = now; }
+                if (jobs.Contains("indexes")) { b.VerifIndexes = true; b.HeureVerifIndexes = now; }
+                if (jobs.Contains("mouchard")) { b.VerifMouchard = true; b.DureeMouchard = 3; b.HeureMouchard = now; }
             });
             JobsHarness.Tick(svc);
-            if (job == "secours" || job == "embarquee")
-                Assert.True(File.Exists(Path.Combine(h.Home, job, job + ".zip")));
-            if (job == "blocs")
+            foreach (string job in new[] { "secours", "embarquee" })
+                Assert.Equal(jobs.Contains(job), File.Exists(Path.Combine(h.Home, job, job + ".zip")));
+            if (jobs.Contains("blocs"))
+            {
                 Assert.Contains("Vérification des blocs de " + db + " : terminé", OpenEdgeLog());
-            if (job == "indexes")
                 Assert.Contains("Vérification des indexes de " + db + " : terminé", OpenEdgeLog());
-            if (job == "mouchard")
                 Assert.DoesNotContain("MOUCHARD:2000-01-01", File.ReadAllText(Path.ChangeExtension(db, ".d1")));
+            }
         }
 
         [Fact]
         public void BackupIsZippedCopiedToTheNasAndSentToS3()
         {
-            h.StandIn(5000, "bash", "stubs/s3/start.sh");
+            h.StandIn(5000, "moto_server", "-H 127.0.0.1 -p 5000");
             string soc = "soc" + now.Ticks;
             using (WebClient wc = new WebClient()) wc.UploadString("http://127.0.0.1:5000/soldadex-" + soc, "PUT", "");
             Bdd(b =>
