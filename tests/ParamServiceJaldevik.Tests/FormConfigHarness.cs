@@ -107,8 +107,9 @@ namespace ParamServiceJaldevik.Tests
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms)
+                for (int i = 0; i < Application.OpenForms.Count; i++)
                 {
+                    Form f = Application.OpenForms[i];
                     FieldInfo owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
                     FolderBrowserDialog dlg = owner == null ? null : owner.GetValue(f) as FolderBrowserDialog;
                     if (dlg == null) continue;

@@ -1,8 +1,10 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using IxnoRia.Database;
+using Infragistics.Win.UltraWinEditors;
 using IxnoRia.Fct;
 using JaldevikCore.Outils.Ctrl;
 using JaldevikCore.Outils.Saisie;
@@ -113,6 +115,18 @@ namespace ParamServiceJaldevik.Tests
             Assert.Equal(admin, Field<Bouton>("BtnInstall").Enabled);
             Assert.False(Field<Bouton>("BtnStart").Enabled || Field<Bouton>("BtnStop").Enabled || Field<Bouton>("BtnUninstall").Enabled);
             Assert.False(Field<Timer>("TimeSvc").Enabled);
+        }
+    
+        /// <summary>Needs the FTP and licence-site stand-ins running, named by /etc/hosts (see README).</summary>
+        [Fact]
+        public void C6_FtpAndLicenceSiteLightsTakeTheColourOfTheStandInsAnswers()
+        {
+            StoreConfig(ds => AddBdd(ds, "prod", Dlc));
+            Open();
+
+            Assert.Equal(Color.LightGreen, Field<UltraPictureBox>("ImgSite").BackColor);
+            Assert.Equal("OK", Field<CustomLabel>("LblEtatSite").Text);
+            Assert.Equal(Color.LightGreen, Field<UltraPictureBox>("ImgFtp").BackColor);
         }
     }
 }
