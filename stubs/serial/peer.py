@@ -5,7 +5,7 @@
   puit   PTY FILE         barcode collector (COM): sends FILE's lines then END, after --delay s
   gimel  PTY FILE         Gimel collector: on "RECEPTION PRETE" sends FILE's "code<TAB>qty" lines
                           as fixed-width records, then ZZZZZZZZZ, waits for "TRANSFERT VALIDE"
-It prints what it received and answered, one line each, on stdout."""
+It prints PRET once the port is open, then what it received and answered, one line each, on stdout."""
 import os, sys, time, tty
 
 STX, ETX, EOT, ENQ, ACK, NAK = b'\x02', b'\x03', b'\x04', b'\x05', b'\x06', b'\x15'
@@ -103,6 +103,7 @@ if __name__ == '__main__':
     role, path = sys.argv[1], sys.argv[2]
     fd = os.open(path, os.O_RDWR | os.O_NOCTTY)
     tty.setraw(fd)
+    say('PRET')
     try:
         if role == 'tpe':
             tpe(fd, '--bad-lrc' in sys.argv)

@@ -54,7 +54,7 @@ namespace PeldaRio{
 		public MainForm()
 		{
 			this.InitializeComponent();
-			appdir = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
+			appdir = AppDomain.CurrentDomain.BaseDirectory;
 			conffile = System.IO.Path.Combine(appdir, "config.xml");
 			foreach(string sName in PrinterSettings.InstalledPrinters){
 				C_Afficheur.Items.Add(sName);
@@ -178,7 +178,7 @@ namespace PeldaRio{
 		//Enregistrement d'un nouveau parametrage
 		private void Btn_EnregClick(object sender, EventArgs e)
 		{
-			string Fichier = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Application.ExecutablePath), "config.xml");
+			string Fichier = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config.xml");
 			XmlDocument doc=new XmlDocument();
 			XmlDeclaration dec=doc.CreateXmlDeclaration("1.0","UTF-8",null);
 			// The document is still empty, so root is null and InsertBefore appends the
@@ -260,7 +260,7 @@ namespace PeldaRio{
 		// Bouton Ouvrir port du firewall
 		void B_FirewallClick(object sender, EventArgs e)
 		{
-			string fw = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Application.ExecutablePath), "ServiceJaldevik.exe");
+			string fw = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServiceJaldevik.exe");
 
 			NetFwTypeLib.INetFwMgr manager = (NetFwTypeLib.INetFwMgr) Activator.CreateInstance(Type.GetTypeFromProgID("HNetCfg.FwMgr"));
 			// Only the current firewall profile is checked and changed.
