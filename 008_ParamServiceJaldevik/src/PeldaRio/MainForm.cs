@@ -366,7 +366,7 @@ namespace PeldaRio{
 			this.P_Prowin = new System.Windows.Forms.Panel();
 			this.L_Prowin = new System.Windows.Forms.Label();
 			this.T_Prowin = new System.Windows.Forms.TextBox();
-			this.SvcCtrl = new System.ServiceProcess.ServiceController();
+			this.SvcCtrl = new System.ServiceProcess.ServiceController("Service Jaldevik");
 			this.T_Svc = new System.Windows.Forms.Timer(this.components);
 			this.P_Fond.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.pb_sign)).BeginInit();
@@ -769,7 +769,8 @@ namespace PeldaRio{
 			// 
 			// SvcCtrl
 			// 
-			this.SvcCtrl.ServiceName = "Service Jaldevik";
+			// Named in the constructor above: Mono's ServiceName setter throws (no service manager there).
+			// this.SvcCtrl.ServiceName = "Service Jaldevik";
 			// 
 			// T_Svc
 			// 
