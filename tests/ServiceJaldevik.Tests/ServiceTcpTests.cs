@@ -8,6 +8,8 @@ using Xunit;
 namespace ServiceJaldevik.Tests
 {
     /// <summary>ServiceJaldevik.exe under mono-service, each TCP command against the device stand-ins.</summary>
+    /// <remarks>With the other services' tests: each running service talks to the same websocket stand-in.</remarks>
+    [Collection("Jobs")]
     public class ServiceTcpTests
     {
         const string Tpe = "COM3: baud=9600 parity=e data=7 stop=1";
