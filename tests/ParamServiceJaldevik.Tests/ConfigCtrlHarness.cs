@@ -68,8 +68,57 @@ namespace ParamServiceJaldevik.Tests
         /// <summary>Clicks a button, then pumps until the progress bar it shows is hidden again.</summary>
         protected void Run(Control c, string button, Func<bool> done = null)
         {
-            Field<Bouton>(c, button).PerformClick();
+            Click(c, button);
             PumpUntil(() => !Busy() && (done == null || done()), 30000);
+        }
+
+        /// <summary>
+        /// Answers the next dialog the window opens (folder picker, message box, FenetreChoix,
+        /// FenetreSaisie) as a user would: answer(form) fills it in and gives its result.
+        /// </summary>
+        protected static void AnswerWhenAsked(Func<Form, DialogResult?> answer)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    DialogResult? r = f.Modal ? answer(f) : null;
+                    if (r == null) continue;
+                    timer.Stop();
+                    f.DialogResult = r.Value;
+                    return;
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Answers the next folder picker with this folder.</summary>
+        protected static void PickFolder(string folder)
+        {
+            AnswerWhenAsked(f =>
+            {
+                FolderBrowserDialog dlg = typeof(CommonDialog).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm").IsInstanceOfType(f)
+                    ? Field<CommonDialog>(f, "owner") as FolderBrowserDialog : null;
+                if (dlg == null) return null;
+                typeof(FolderBrowserDialog).GetField("selectedPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dlg, folder);
+                return DialogResult.OK;
+            });
+        }
+
+        /// <summary>Brings the sub-tab holding the field to the front, as the user does before using it (its bindings start then).</summary>
+        protected static void ShowPage(Control c, string name)
+        {
+            for (Control p = Field<Control>(c, name); p != null; p = p.Parent)
+                if (p is Infragistics.Win.UltraWinTabControl.UltraTabPageControl page && page.Tab != null)
+                    page.Tab.TabControl.SelectedTab = page.Tab;
+            Application.DoEvents();
+        }
+
+        /// <summary>Clicks a button of the control, whichever tab is in front.</summary>
+        protected static void Click(Control c, string button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<Control>(c, button), new object[] { EventArgs.Empty });
         }
 
         /// <summary>Clicks the button at the end of an editor field, as the user does.</summary>
