@@ -40,7 +40,8 @@ namespace IxnoRia.ws
 
         public void stop()
         {
-            client.TryDispose();
+            // SocketIO.Dispose lève une NullReferenceException pendant la première connexion.
+            try { client.TryDispose(); } catch (NullReferenceException) { }
             client = null;
         }
 
