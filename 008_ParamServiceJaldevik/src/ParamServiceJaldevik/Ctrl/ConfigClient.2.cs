@@ -336,6 +336,16 @@ namespace ParamServiceJaldevik.Ctrl
         #region Methodes internes
 
         /// <summary>
+        /// Mono's ContainerControl.Validate does nothing: the fields this control edits by code
+        /// write their bindings here.
+        /// </summary>
+        private new void Validate()
+        {
+            foreach (System.Windows.Forms.Binding b in T_ParamSec.DataBindings) b.WriteValue();
+            foreach (System.Windows.Forms.Binding b in T_ParamAppsv.DataBindings) b.WriteValue();
+        }
+
+        /// <summary>
         /// Null messages and progress from commands other than the current one are ignored. Fenetre
         /// may be null, so it is tested before use.
         /// </summary>
