@@ -189,6 +189,8 @@ namespace ParamServiceJaldevik.Ctrl {
       this.C_Afficheur.TabIndex = 413;
       this.C_Afficheur.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
       this.C_Afficheur.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.C_Afficheur_EditorButtonClick);
+      // The test button its EditorButtonClick handler answers, and the firewall button of BtnFirewall_Click.
+      this.C_Afficheur.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton { Appearance = new Infragistics.Win.Appearance { Image = global::ParamServiceJaldevik.Properties.Resources.Test }, Width = 40 });
       // 
       // srcAuto
       // 
@@ -655,6 +657,9 @@ namespace ParamServiceJaldevik.Ctrl {
       // PanSignature.ClientArea
       // 
       this.PanSignature.ClientArea.Controls.Add(this.BtnSign);
+      this.BtnFirewall = new JaldevikCore.Outils.Saisie.Bouton { Name = "BtnFirewall", Text = "Pare-feu", Dock = System.Windows.Forms.DockStyle.Left, Width = 73 };
+      this.BtnFirewall.Click += new System.EventHandler(this.BtnFirewall_Click);
+      this.PanSignature.ClientArea.Controls.Add(this.BtnFirewall);
       this.PanSignature.ClientArea.Controls.Add(this.L_EtatSign);
       this.PanSignature.ClientArea.Controls.Add(this.PB_Sign);
       this.Tab_Affichage.SetColumnSpan(this.PanSignature, 4);
@@ -749,6 +754,7 @@ namespace ParamServiceJaldevik.Ctrl {
 
     private System.Windows.Forms.BindingSource srcAuto;
     private JaldevikCore.Outils.Saisie.Bouton BtnSign;
+    private JaldevikCore.Outils.Saisie.Bouton BtnFirewall;
     private JaldevikCore.Outils.Saisie.CustomLabel L_Signature;
     private Infragistics.Win.UltraWinEditors.UltraPictureBox PB_MarqSign;
     private Infragistics.Win.UltraWinEditors.UltraPictureBox PB_Sign;
