@@ -19,19 +19,12 @@ namespace ParamServiceJaldevik.Tests
     /// </summary>
     public class ConfigAutonomeTests : ConfigCtrlHarness, IDisposable
     {
-        private readonly string cwd = Environment.CurrentDirectory;
         private readonly List<Process> devices = new List<Process>();
         private readonly List<string> heard = new List<string>();
-
-        public ConfigAutonomeTests()
-        {
-            Environment.CurrentDirectory = Home;
-        }
 
         public new void Dispose()
         {
             foreach (Process p in devices) { if (!p.HasExited) p.Kill(); p.WaitForExit(); p.Dispose(); }
-            Environment.CurrentDirectory = cwd;
             Environment.SetEnvironmentVariable("FLORENTIS_PAD", null);
             base.Dispose();
         }

@@ -150,5 +150,23 @@ namespace ParamServiceJaldevik.Tests
             Click(c, "BtnSupprCompta");
             Assert.False(File.Exists(Path.Combine(Ateges, "Compta", "ecr2019.dat")));
         }
+
+        [Fact]
+        public void StartAndStopButtonsFollowTheRemoteBaseStatus()
+        {
+            string db = Base(Path.Combine(Home, "deporte", "poste.db"));
+            ConfigClient c = OpenClient(db);
+            OpenedgeCmd cmd = Field<OpenedgeCmd>(c, "CurrentCmd");
+            foreach (var s in new[] { new { lk = "multi 20931", start = false, stop = true, libelle = "Base démarrée en multi-utilisateurs" },
+                new { lk = "single", start = false, stop = false, libelle = "Base ouverte en mono-utilisateur" },
+                new { lk = (string)null, start = true, stop = false, libelle = "Base arrêtée" } })
+            {
+                if (s.lk == null) File.Delete(Path.ChangeExtension(db, ".lk"));
+                else File.WriteAllText(Path.ChangeExtension(db, ".lk"), s.lk);
+                cmd.getStatusDB();
+                PumpUntil(() => Text(c, "L_ErreurSecours") == s.libelle);
+                Assert.Equal(new[] { s.start, s.stop }, new[] { Field<Bouton>(c, "BtnStartSrv").Enabled, Field<Bouton>(c, "BtnStopSrv").Enabled });
+            }
+        }
     }
 }

@@ -15,8 +15,9 @@ namespace ParamServiceJaldevik.Tests
     /// A configuration made by the test (a stand-in database, an Ateges folder) stored through
     /// Params, then the control FormConfig builds in the tab named key.
     /// </summary>
-    public abstract class ConfigCtrlHarness : FormConfigHarness
+    public abstract class ConfigCtrlHarness : FormConfigHarness, IDisposable
     {
+        private readonly string cwd = Environment.CurrentDirectory;
         /// <summary>The OpenEdge stand-in DLC (stubs/OpenEdge), whose tools the rows run.</summary>
         protected static readonly string StubDlc = Repo("stubs", "OpenEdge");
         protected readonly string Ateges;
@@ -26,6 +27,14 @@ namespace ParamServiceJaldevik.Tests
             Ateges = Path.Combine(Home, "Ateges");
             Directory.CreateDirectory(Path.Combine(Ateges, "SPECIF"));
             File.WriteAllText(Path.Combine(Ateges, "SPECIF", "menu.p"), "specif");
+            // The controls write and read some files in the current folder (test.txt, COM ports).
+            Environment.CurrentDirectory = Home;
+        }
+
+        public new void Dispose()
+        {
+            Environment.CurrentDirectory = cwd;
+            base.Dispose();
         }
 
         protected static string Repo(params string[] parts)

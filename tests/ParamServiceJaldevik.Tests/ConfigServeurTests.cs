@@ -7,6 +7,7 @@ using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using IxnoRia.Database;
+using IxnoRia.Fct;
 using IxnoRia.Outils;
 using JaldevikCore.Outils.Saisie;
 using ParamServiceJaldevik.Ctrl;
@@ -159,6 +160,63 @@ namespace ParamServiceJaldevik.Tests
             Assert.Equal("Connexion réussie, pensez à enregistrer vos modifications !", Text(c, "L_EtatS3"));
             Run(c, "Btn_EnvoiS3");
             Assert.Equal(new FileInfo(Path.Combine(nas, "gestion.zip")).Length, s3.Size("soldadex-soc01", "gestion/gestion.zip"));
+        }
+
+        [Fact]
+        public void NasPasswordAndS3SecretAreStoredEncryptedOnlyAfterASuccessfulTest()
+        {
+            ConfigServeur c = OpenServeur();
+            ShowPage(c, "T_CheminNAS");
+            Field<InputText>(c, "T_CheminNAS").Text = Path.Combine(Home, "absent");
+            // The password counts only with a user id.
+            Field<InputText>(c, "T_IdNAS").Text = "jdupont";
+            Field<InputText>(c, "T_PasswordNAS").Text = "mdp";
+            Run(c, "Btn_TestCnxNAS");
+            Assert.StartsWith("Test non concluant : ", Text(c, "L_EtatNAS"));
+            Assert.True(row.IsMdpNASSauvNull());
+            Field<InputText>(c, "T_CheminNAS").Text = nas;
+            Run(c, "Btn_TestCnxNAS");
+            Assert.NotEqual("mdp", row.MdpNASSauv);
+            Assert.Equal("mdp", Security.Decrypt(row.MdpNASSauv, OpenedgeCmd.KeySHA));
+            Assert.Empty(Directory.GetFiles(nas));
+
+            Field<InputText>(c, "T_CheminS3").Text = s3.Url + "/absent";
+            Field<InputText>(c, "T_SecretKeyS3").Text = "secret";
+            Run(c, "Btn_TestCnxS3");
+            Assert.StartsWith("Test non concluant : ", Text(c, "L_EtatS3"));
+            Assert.True(row.IsSecretKeyS3Null());
+            Field<InputText>(c, "T_CheminS3").Text = s3.Url;
+            Run(c, "Btn_TestCnxS3");
+            Assert.Equal("secret", Security.Decrypt(row.SecretKeyS3, OpenedgeCmd.KeySHA));
+            Assert.NotEqual("secret", row.SecretKeyS3);
+        }
+
+        [Fact]
+        public void VerifBddLabelsFollowTheFilesAndTheRunningGeneration()
+        {
+            ConfigServeur c = OpenServeur(b => { b.CheminSecours = secours; b.CheminEmbarque = embarquee; });
+            ShowPage(c, "T_ParamSec");
+            string sauv = Path.Combine(Home, "bases", "Sauvegarde");
+            PumpUntil(() => Text(c, "L_EtatSecours") == "Fichier " + Path.Combine(secours, "secours.zip") + " introuvable.");
+            Assert.Equal("Fichier " + Path.Combine(embarquee, "embarquee.zip") + " introuvable.", Text(c, "L_EtatEmb"));
+            Assert.Equal("Fichier " + Path.Combine(sauv, "gestion.bkp") + " introuvable.", Text(c, "L_EtatBkp"));
+            Assert.Equal("Fichier " + Path.Combine(sauv, "gestion.zip") + " introuvable.", Text(c, "L_EtatZip"));
+
+            // A generation holds the base's lock: missing copies read as in progress.
+            File.WriteAllText(db + ".OpenEdge.lock", "");
+            PumpUntil(() => Text(c, "L_EtatSecours") == "Génération en cours..." && Text(c, "L_EtatEmb") == "Génération en cours...");
+            File.Delete(db + ".OpenEdge.lock");
+
+            // Whole Mo, by integer division.
+            Directory.CreateDirectory(secours);
+            Directory.CreateDirectory(sauv);
+            using (FileStream f = File.Create(Path.Combine(secours, "secours.zip"))) f.SetLength(5767168);
+            using (FileStream f = File.Create(Path.Combine(sauv, "gestion.bkp"))) f.SetLength(1048575);
+            DateTime cree = File.GetCreationTime(Path.Combine(secours, "secours.zip")), ecrit = File.GetLastWriteTime(Path.Combine(sauv, "gestion.bkp"));
+            PumpUntil(() => Text(c, "L_EtatSecours").StartsWith("Fichier secours.zip"));
+            Assert.Equal("Fichier secours.zip (5Mo) créé le " + cree.ToString("dd/MM/yyyy") + " à " + cree.ToString("HH:mm:ss") + ".", Text(c, "L_EtatSecours"));
+            Assert.Equal("Fichier gestion.bkp (0Mo) créé le " + ecrit.ToString("dd/MM/yyyy") + " à " + ecrit.ToString("HH:mm:ss") + ".", Text(c, "L_EtatBkp"));
+            Assert.Equal("Fichier " + Path.Combine(embarquee, "embarquee.zip") + " introuvable.", Text(c, "L_EtatEmb"));
         }
     }
 }
