@@ -1138,7 +1138,7 @@ namespace IxnoRia.Database {
                 this.columnDBConnection.DefaultValue = ((string)(""));
                 this.columnAppserver.DefaultValue = ((string)(""));
                 this.columnCheminBase.DefaultValue = ((string)(""));
-                this.columnModeBaseDep.DefaultValue = ((int)(0));
+                this.columnModeBaseDep.DefaultValue = ((int)(2));
                 this.columnPortBaseDep.DefaultValue = ((int)(0));
                 this.columnModeMajData.DefaultValue = ((int)(0));
                 this.columnIntervalMajData.DefaultValue = ((int)(0));
