@@ -44,8 +44,7 @@ namespace ServiceJaldevik.Tests
         public void Start()
         {
             ds.WriteXml(Path.Combine(Dir, "Config", "DsAteges.xml"));
-            if (!File.Exists(Path.Combine(Dir, "libmodemlines.so")))
-                Run("gcc", "-shared -fPIC -o libmodemlines.so " + Stub("serial/modemlines.c") + " -ldl");
+            Run("gcc", "-shared -fPIC -o " + Path.Combine(Dir, "libmodemlines.so") + " " + Stub("serial/modemlines.c") + " -ldl");
             var psi = new ProcessStartInfo("mono-service", $"--debug -l:{LockFile} -d:{Dir} {Path.Combine(Dir, "ServiceJaldevik.exe")}") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             psi.EnvironmentVariables["JALDEVIK_HOME"] = Dir;
             psi.EnvironmentVariables["LD_PRELOAD"] = Path.Combine(Dir, "libmodemlines.so");
@@ -59,8 +58,6 @@ namespace ServiceJaldevik.Tests
         /// <summary>Ends the service as README says: kill of the pid in the lock file; mono-service removes it after OnStop.</summary>
         public void Stop()
         {
-            // OnStop fails in WebSocket.stop while the first websocket connection is still being made.
-            Thread.Sleep(1000);
             Run("kill", File.ReadAllText(LockFile).Trim());
             Wait(() => !File.Exists(LockFile), "service stopped");
         }

@@ -69,10 +69,8 @@ namespace ServiceJaldevik.Tests
             }
         }
 
-        [Theory]
-        [InlineData("25.34", "0100002534110978          ")]
-        [InlineData("2|10.5", "0100001050120978          ")]
-        public void TpeSendsTheAmountFrameAndReturnsTheAnswer(string amount, string frame)
+        [Fact]
+        public void TpeTwoPaymentsInARowEachGetTheirAnswer()
         {
             using (var h = new ServiceHost())
             {
@@ -80,11 +78,15 @@ namespace ServiceJaldevik.Tests
                 h.Pty("COM3");
                 h.Start();
                 var peer = h.Peer("serial/peer.py", "tpe COM3.peer");
-                string reply = h.Send("TPE\n" + amount + "\n").TrimEnd('\r', '\n');
-                ServiceHost.Wait(() => peer.Count == 2, "terminal answered");
-                Assert.Equal("TPE demande " + frame, peer[0]);
-                Assert.Equal("TPE reponse " + reply + " ACK", peer[1]);
-                Assert.StartsWith("010" + frame.Substring(2, 8), reply);
+                var payments = new[] { new[] { "25.34", "0100002534110978          " }, new[] { "2|10.5", "0100001050120978          " } };
+                for (int i = 0; i < payments.Length; i++)
+                {
+                    string reply = h.Send("TPE\n" + payments[i][0] + "\n").TrimEnd('\r', '\n');
+                    ServiceHost.Wait(() => peer.Count == 2 * i + 2, "terminal answered");
+                    Assert.Equal("TPE demande " + payments[i][1], peer[2 * i]);
+                    Assert.Equal("TPE reponse " + reply + " ACK", peer[2 * i + 1]);
+                    Assert.StartsWith("010" + payments[i][1].Substring(2, 8), reply);
+                }
             }
         }
 
