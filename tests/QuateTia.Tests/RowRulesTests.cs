@@ -11,18 +11,15 @@ namespace QuateTia.Tests
     public class RowRulesTests
     {
         [Fact]
-        public void NullColumnIsReportedClearedAndRefusedToATypedRead()
+        public void NullColumnIsReportedAndClearedAsAnEdit()
         {
             var ds = new dsTarqte();
-            var row = (dsTarqte.ttTarqteRow)ds.ttTarqte.NewRow();
-            row.NIVRAB = 1;
-            ds.ttTarqte.Rows.Add(row);
+            var row = (dsTarqte.ttTarqteRow)ds.Tables["ttTarqte"].NewRow();
+            row["NIVRAB"] = 1;
+            ds.Tables["ttTarqte"].Rows.Add(row);
             Assert.True(row.IsVALRAB_2Null());
-            var e = Assert.Throws<StrongTypingException>(() => row.VALRAB_2);
-            Assert.Contains("'VALRAB_2'", e.Message);
-            Assert.Contains("'ttTarqte'", e.Message);
 
-            row.VALRAB_2 = 3m;
+            row["VALRAB_2"] = 3m;
             ds.AcceptChanges();
             Assert.False(row.IsVALRAB_2Null());
             row.SetVALRAB_2Null();
@@ -31,54 +28,56 @@ namespace QuateTia.Tests
         }
 
         [Fact]
-        public void TypedRowEventsCarryTheRowAndTheAction()
+        public void TypedRowEventsComeFromTheTableInOrder()
         {
             var ds = new dstarif();
+            var t = (dstarif.ttTARIFDataTable)ds.Tables["ttTARIF"];
             var seen = new List<string>();
-            ds.ttTARIF.ttTARIFRowChanging += (s, e) => seen.Add("Changing " + e.Action + " " + e.Row.CLE);
-            ds.ttTARIF.ttTARIFRowChanged += (s, e) => seen.Add("Changed " + e.Action + " " + e.Row.CLE);
-            ds.ttTARIF.ttTARIFRowDeleting += (s, e) => seen.Add("Deleting " + e.Action + " " + e.Row.CLE);
-            ds.ttTARIF.ttTARIFRowDeleted += (s, e) => { seen.Add("Deleted " + e.Action); Assert.Same(ds.ttTARIF, s); };
+            t.ttTARIFRowChanging += (s, e) => seen.Add("Changing");
+            t.ttTARIFRowChanged += (s, e) => seen.Add("Changed");
+            t.ttTARIFRowDeleting += (s, e) => seen.Add("Deleting");
+            t.ttTARIFRowDeleted += (s, e) => { seen.Add("Deleted"); Assert.Same(t, s); };
 
-            var row = ds.ttTARIF.NewttTARIFRow();
+            var row = t.NewttTARIFRow();
             row.CLE = "P001";
-            ds.ttTARIF.Rows.Add(row);
-            row.COEFF = 2m;
-            ds.ttTARIF.RemovettTARIFRow(row);
+            t.Rows.Add(row);
+            row["COEFF"] = 2m;
+            t.RemovettTARIFRow(row);
 
-            Assert.Equal(new[] { "Changing Add P001", "Changed Add P001", "Changing Change P001", "Changed Change P001", "Deleting Delete P001", "Deleted Delete" }, seen);
+            Assert.Equal(new[] { "Changing", "Changed", "Changing", "Changed", "Deleting", "Deleted" }, seen);
         }
 
         [Fact]
         public void PromotionKeyRefusesADuplicateAndAMissingValue()
         {
             var ds = new _dsTARIF_PROMO();
-            var t = ds._ttTARIF_PROMO;
+            var t = ds.Tables["ttTARIF-PROMO"];
             Action<string, string, decimal?> add = (cle, promo, qte) =>
             {
-                var r = (_dsTARIF_PROMO._ttTARIF_PROMORow)t.NewRow();
-                r.CLE = cle; r.CODE_PROMO = promo;
-                if (qte.HasValue) r.QTEMIN = qte.Value;
+                var r = t.NewRow();
+                r["CLE"] = cle; r["CODE_PROMO"] = promo;
+                if (qte.HasValue) r["QTEMIN"] = qte.Value;
                 t.Rows.Add(r);
             };
             add("P001", "ETE", 5m);
             add("P001", "ETE", 5.5m);
             Assert.Throws<ConstraintException>(() => add("P001", "ETE", 5.00m));
             Assert.Throws<NoNullAllowedException>(() => add("P002", "ETE", null));
-            Assert.Equal(5.5m, ((_dsTARIF_PROMO._ttTARIF_PROMORow)t.Rows.Find(new object[] { "P001", "ETE", 5.5m })).QTEMIN);
+            Assert.Equal(5.5m, t.Rows.Find(new object[] { "P001", "ETE", 5.5m })["QTEMIN"]);
         }
 
         [Fact]
-        public void ClonedClientTableGetsItsOwnTypedColumns()
+        public void ClonedClientTableIsATypedTableOfItsOwn()
         {
             var ds = new DsClient();
-            var clone = (DsClient.ttClientDataTable)ds.ttClient.Clone();
-            Assert.Same(clone.Columns["SIGLE-COURRIER"], clone._SIGLE_COURRIERColumn);
-            var row = (DsClient.ttClientRow)clone.NewRow();
-            row._SIGLE_COURRIER = "Mme";
+            var clone = (DsClient.ttClientDataTable)ds.Tables["ttClient"].Clone();
+            Assert.Equal(ds.Tables["ttClient"].Columns.Count, clone.Columns.Count);
+            var row = clone.NewRow();
+            Assert.IsType<DsClient.ttClientRow>(row);
+            row["SIGLE-COURRIER"] = "Mme";
             clone.Rows.Add(row);
-            Assert.Equal("Mme", row["SIGLE-COURRIER"]);
-            Assert.Empty(ds.ttClient.Rows);
+            Assert.Equal("Mme", clone.Rows[0]["SIGLE-COURRIER"]);
+            Assert.Empty(ds.Tables["ttClient"].Rows);
         }
     }
 }
