@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -8,6 +10,7 @@ using IxnoRia.Database;
 using IxnoRia.Fct;
 using JaldevikCore.Outils.Ctrl;
 using JaldevikCore.Outils.Saisie;
+using Xunit;
 
 namespace ParamServiceJaldevik.Tests
 {
@@ -130,11 +133,29 @@ namespace ParamServiceJaldevik.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<Control>(c, button), new object[] { EventArgs.Empty });
         }
 
-        /// <summary>Clicks the button at the end of an editor field, as the user does.</summary>
+        /// <summary>
+        /// Clicks the button the editor field shows at its end, as the user does; fails when that
+        /// button has no size or lies outside the field (the user could neither see nor click it).
+        /// </summary>
         protected static void EditorButton(UltraEditorBase editor)
         {
-            typeof(UltraEditorBase).GetMethod("OnEditorButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(editor, new object[] { new EditorButtonEventArgs(editor.ButtonsRight[0], null) });
+            Button btn = Buttons(editor).First();
+            // Laid out as when the window was shown: Mono keeps a window it laid out with no size
+            // hidden, though a later size change gives it one.
+            btn.Parent.PerformLayout();
+            Rectangle r = btn.Bounds;
+            for (Control p = btn.Parent; p != editor; p = p.Parent)
+                r.Offset(p.Location);
+            Assert.False(r.Width <= 0 || r.Height <= 0, "editor button of " + editor.Name + " has no size: " + r);
+            Assert.True(editor.ClientRectangle.Contains(r), "editor button of " + editor.Name + " " + r + " outside " + editor.ClientRectangle);
+            btn.PerformClick();
+        }
+
+        private static IEnumerable<Button> Buttons(Control c)
+        {
+            foreach (Control child in c.Controls)
+                foreach (Button b in child is Button btn ? new[] { btn } : Buttons(child))
+                    yield return b;
         }
     }
 }

@@ -123,6 +123,7 @@ namespace ParamServiceJaldevik.Tests
             Assert.Equal("Base arrêtée", Text(c, "L_EtatDb"));
 
             // Picking the Ateges folder reads the copy folders from the base's parameters.
+            ShowPage(c, "T_CheminAteges");
             PickFolder(Ateges);
             EditorButton(Field<InputText>(c, "T_CheminAteges"));
             Assert.Equal(new[] { Ateges, secours, embarquee }, new[] { Text(c, "T_CheminAteges"), Text(c, "T_ParamSec"), Text(c, "T_ParamEmb") });

@@ -128,7 +128,7 @@ namespace Infragistics.Win.UltraWinEditors
             foreach (EditorButton eb in ButtonsRight)
             {
                 EditorButton b = eb;
-                Button btn = new Button { Text = b.Text, Width = b.Width > 0 ? b.Width : 20, Dock = DockStyle.Fill, Margin = Padding.Empty, FlatStyle = FlatStyle.Flat, TabStop = false };
+                Button btn = new Button { Text = b.Text, Width = b.Width > 0 ? b.Width : 20, Margin = Padding.Empty, FlatStyle = FlatStyle.Flat, TabStop = false };
                 btn.Height = Math.Max(Height - Padding.Vertical, 1);
                 btn.Image = b.Appearance.GetImage(null);
                 if (b.Appearance.BackColor != Color.Empty) btn.BackColor = b.Appearance.BackColor;
