@@ -11,13 +11,13 @@ namespace Infragistics.Win
 {
     public enum DefaultableBoolean { Default, True, False }
     public enum HAlign { Default, Left, Center, Right }
-    public enum VAlign { Default, Top, Middle, Bottom }
-    public enum GradientStyle { Default, None, Vertical, Horizontal }
-    public enum ImageBackgroundStyle { Default, Centered, Stretched, Tiled }
-    public enum UIElementBorderStyle { Default, None, Solid, Dotted, Dashed, Inset, Raised, Rounded4 }
-    public enum UIElementButtonStyle { Default, Button, Button3D, ButtonSoft, Flat, FlatBorder, FlatBorder3D, FlatBorderless, Borderless, Popup, PopupBorderless }
-    public enum ButtonDisplayStyle { Always, Never, OnMouseEnter, OnMouseHover }
-    public enum ToolTipImage { Default, None, Info, Warning, Error }
+    public enum VAlign { Default, Middle }
+    public enum GradientStyle { Default, None }
+    public enum ImageBackgroundStyle { Default, Stretched }
+    public enum UIElementBorderStyle { Default, None, Solid, Dotted }
+    public enum UIElementButtonStyle { Button3D, ButtonSoft, Flat, FlatBorder3D, FlatBorderless, Borderless, Popup }
+    public enum ButtonDisplayStyle { Always }
+    public enum ToolTipImage { Default }
 
     public struct DefaultableInteger
     {
@@ -133,7 +133,6 @@ namespace Infragistics.Win
         public ValueListItem Add(object dataValue, string displayText) { return Add(new ValueListItem(dataValue, displayText)); }
         public void AddRange(ValueListItem[] range) { items.AddRange(range); Changed?.Invoke(this, EventArgs.Empty); }
         public void Clear() { items.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
-        public int IndexOf(ValueListItem item) { return items.IndexOf(item); }
         public IEnumerator GetEnumerator() { return items.ToArray().GetEnumerator(); }
     }
 

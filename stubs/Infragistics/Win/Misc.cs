@@ -60,7 +60,6 @@ namespace Infragistics.Win.Misc
         public Size ImageSize { get { return imageSize; } set { imageSize = value; AppearanceChanged(this, EventArgs.Empty); } }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public bool ShowFocusRect { get; set; }
 
         private void AppearanceChanged(object sender, EventArgs e)
         {

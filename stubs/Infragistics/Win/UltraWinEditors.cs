@@ -20,7 +20,6 @@ namespace Infragistics.Win.UltraWinEditors
         public string Key { get; set; }
         public string Text { get; set; }
         public int Width { get; set; }
-        public object Tag { get; set; }
         public Appearance Appearance { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
     }
@@ -30,8 +29,6 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly List<EditorButton> list = new List<EditorButton>();
         internal event EventHandler Changed;
         public int Count { get { return list.Count; } }
-        public EditorButton this[int index] { get { return list[index]; } }
-        public EditorButton this[string key] { get { return list.Find(b => b.Key == key); } }
         public EditorButton Add(EditorButton button) { list.Add(button); Changed?.Invoke(this, EventArgs.Empty); return button; }
         public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
     }
@@ -276,7 +273,6 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
-        public ValueListItem SelectedItem { get { return Combo.SelectedItem as ValueListItem; } set { Combo.SelectedItem = value; } }
         public int SelectedIndex { get { return Combo.SelectedIndex; } set { Combo.SelectedIndex = value; } }
     }
 
@@ -357,12 +353,6 @@ namespace Infragistics.Win.UltraWinEditors
                 foreach (RadioButton rb in panel.Controls) rb.Checked = rb.Tag == value;
                 ValueChanged?.Invoke(this, EventArgs.Empty);
             }
-        }
-
-        public int CheckedIndex
-        {
-            get { return checkedItem == null ? -1 : Items.IndexOf(checkedItem); }
-            set { CheckedItem = value < 0 ? null : Items[value]; }
         }
 
         public object Value

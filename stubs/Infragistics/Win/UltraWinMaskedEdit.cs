@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
-    public enum EditAsType { UseSpecifiedMask, Time, Date, Integer, Double, String }
+    public enum EditAsType { UseSpecifiedMask, Time, Date }
 
     public class UltraMaskedEdit : UltraEditorBase
     {
@@ -27,7 +27,6 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             set { editAs = value; Box.Mask = value == EditAsType.Time ? "00:00" : value == EditAsType.Date ? "00/00/0000" : ""; }
         }
 
-        public string InputMask { get { return Box.Mask; } set { Box.Mask = value; } }
         public int NonAutoSizeHeight { get; set; }
 
         /// <summary>As a time: the DateTime of the hour typed (on the day of the value last set), null while incomplete.</summary>

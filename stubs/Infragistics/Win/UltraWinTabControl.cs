@@ -12,17 +12,17 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinTabs
 {
     public enum TabCloseButtonLocation { None, Tab, HeaderArea }
-    public enum TabCloseButtonVisibility { Default, Always, WhenSelected, WhenSelectedOrHotTracked, Never }
-    public enum NewTabButtonLocation { None, AfterTabs, BeforeTabs }
-    public enum TabLayoutStyle { SingleRowAutoSize, SingleRowFixed, SingleRowSizeToFit, SingleRowCompressed, MultiRowAutoSize, MultiRowFixed, MultiRowTabsPerRow, MultiRowSizeToFit }
-    public enum TabOrientation { Default, TopLeft, TopRight, BottomLeft, BottomRight, LeftTop, LeftBottom, RightTop, RightBottom }
+    public enum TabCloseButtonVisibility { Always, WhenSelected }
+    public enum NewTabButtonLocation { None, AfterTabs }
+    public enum TabLayoutStyle { SingleRowFixed, SingleRowSizeToFit, MultiRowTabsPerRow }
+    public enum TabOrientation { TopLeft }
 }
 
 namespace Infragistics.Win.UltraWinTabControl
 {
     using Infragistics.Win.UltraWinTabs;
 
-    public enum UltraTabControlStyle { Default, Flat, Wizard, PropertyPage, Excel, VisualStudio, Office2003, VisualStudio2005, Office2007, StateButtons, VisualStudio_2013 }
+    public enum UltraTabControlStyle { Office2007, StateButtons, VisualStudio_2013 }
 
     public class SelectedTabChangingEventArgs : CancelEventArgs
     {
@@ -32,8 +32,7 @@ namespace Infragistics.Win.UltraWinTabControl
 
     public class SelectedTabChangedEventArgs : EventArgs
     {
-        public SelectedTabChangedEventArgs(UltraTab previousSelectedTab, UltraTab tab) { PreviousSelectedTab = previousSelectedTab; Tab = tab; }
-        public UltraTab PreviousSelectedTab { get; }
+        public SelectedTabChangedEventArgs(UltraTab tab) { Tab = tab; }
         public UltraTab Tab { get; }
     }
 
@@ -69,11 +68,8 @@ namespace Infragistics.Win.UltraWinTabControl
         public UltraTab(string key, string text) : this() { Key = key; this.text = text; }
 
         public string Key { get; set; }
-        public object Tag { get; set; }
         public Appearance Appearance { get; set; }
         public UltraTabControl TabControl { get; internal set; }
-        public int Index { get { return TabControl == null ? -1 : TabControl.Tabs.IndexOf(this); } }
-        public bool Selected { get { return TabControl != null && TabControl.SelectedTab == this; } }
         public string Text { get { return text; } set { text = value; TabControl?.Invalidate(); } }
         public UltraTabPageControl TabPage { get { return tabPage; } set { tabPage = value; if (value != null) value.Tab = this; } }
 
@@ -95,10 +91,7 @@ namespace Infragistics.Win.UltraWinTabControl
         public UltraTab this[int index] { get { return list[index]; } }
         public UltraTab this[string key] { get { return list.Find(t => t.Key == key); } }
         public bool Exists(string key) { return this[key] != null; }
-        public int IndexOf(UltraTab tab) { return list.IndexOf(tab); }
 
-        public UltraTab Add() { return Add(null, null); }
-        public UltraTab Add(string key) { return Add(key, key); }
         public UltraTab Add(string key, string text)
         {
             UltraTab tab = new UltraTab(key, text);
@@ -118,8 +111,6 @@ namespace Infragistics.Win.UltraWinTabControl
             owner.OnUi(() => { if (list.Remove(tab)) owner.TabRemoved(tab); });
         }
 
-        public void RemoveAt(int index) { Remove(list[index]); }
-
         public void Clear() { foreach (UltraTab t in list.ToArray()) Remove(t); }
 
         /// <summary>Walks a copy, so tabs may be removed while walking.</summary>
@@ -129,7 +120,6 @@ namespace Infragistics.Win.UltraWinTabControl
     public class UltraTabControl : Control, ISupportInitialize
     {
         private UltraTab selected;
-        private UltraTab hot;
         private UltraTabSharedControlsPage sharedPage;
         private bool sharedPageMade;
         private readonly List<KeyValuePair<Rectangle, UltraTab>> tabRects = new List<KeyValuePair<Rectangle, UltraTab>>();
@@ -223,11 +213,10 @@ namespace Infragistics.Win.UltraWinTabControl
                 SelectedTabChanging?.Invoke(this, e);
                 if (e.Cancel) return;
             }
-            UltraTab previous = selected;
             selected = tab;
             UpdatePages();
             Invalidate();
-            SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(previous, tab));
+            SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(tab));
         }
 
         private UltraTab FirstVisible()
@@ -252,7 +241,6 @@ namespace Infragistics.Win.UltraWinTabControl
             Controls.Remove(tab.TabPage);
             tab.TabControl = null;
             if (selected == tab) { selected = null; Select(FirstVisible()); }
-            if (hot == tab) hot = null;
             UpdatePages();
             Invalidate();
         }
@@ -317,15 +305,14 @@ namespace Infragistics.Win.UltraWinTabControl
             foreach (UltraTab t in Tabs)
             {
                 if (!t.Visible) continue;
-                bool sel = t == selected, isHot = t == hot && UseHotTracking == DefaultableBoolean.True;
-                Appearance over = sel ? SelectedTabAppearance : isHot ? HotTrackAppearance : null;
+                bool sel = t == selected;
+                Appearance over = sel ? SelectedTabAppearance : null;
                 Font f = TabFont(Appearance, sel ? ActiveTabAppearance : null);
                 if (over != null) f = over.FontData.Apply(f);
                 Image img = t.Appearance.GetImage(null);
                 Size imgSize = img == null ? Size.Empty : ImageSize;
                 bool close = CloseButtonLocation == TabCloseButtonLocation.Tab && (TabCloseButtonVisibility != TabCloseButtonVisibility.WhenSelected || sel);
                 int w = TextRenderer.MeasureText(t.Text ?? "", f).Width + 12 + (img == null ? 0 : imgSize.Width + 4) + (close ? 18 : 0);
-                if (x + w > Width && x > SpaceBeforeTabs.Value && TabLayoutStyle >= TabLayoutStyle.MultiRowAutoSize) { x = SpaceBeforeTabs.Value; y += rowH + 2; }
                 Rectangle r = new Rectangle(x, y, w, rowH);
                 tabRects.Add(new KeyValuePair<Rectangle, UltraTab>(r, t));
 
@@ -364,19 +351,6 @@ namespace Infragistics.Win.UltraWinTabControl
         {
             foreach (Color? c in colors) if (c.HasValue && c.Value != Color.Empty) return c.Value;
             return Color.Empty;
-        }
-
-        protected override void OnMouseMove(MouseEventArgs e)
-        {
-            base.OnMouseMove(e);
-            UltraTab t = TabAt(e.Location);
-            if (t != hot) { hot = t; Invalidate(); }
-        }
-
-        protected override void OnMouseLeave(EventArgs e)
-        {
-            base.OnMouseLeave(e);
-            if (hot != null) { hot = null; Invalidate(); }
         }
 
         protected override void OnMouseClick(MouseEventArgs e)

@@ -1,6 +1,5 @@
 // Stand-in for Infragistics.Win.UltraWinToolTip of the Infragistics suite (commercial, not served):
 // the tooltip manager shows each control's tooltip through a Windows Forms ToolTip.
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -8,7 +7,6 @@ namespace Infragistics.Win.UltraWinToolTip
 {
     public class UltraToolTipInfo
     {
-        public UltraToolTipInfo() { }
         public UltraToolTipInfo(string toolTipText, ToolTipImage toolTipImage, string toolTipTitle, DefaultableBoolean enabled)
         {
             ToolTipText = toolTipText;
@@ -25,7 +23,6 @@ namespace Infragistics.Win.UltraWinToolTip
     public class UltraToolTipManager : Component
     {
         private readonly ToolTip tip = new ToolTip();
-        private readonly Dictionary<Control, UltraToolTipInfo> infos = new Dictionary<Control, UltraToolTipInfo>();
 
         public UltraToolTipManager() { }
         public UltraToolTipManager(IContainer container) { container.Add(this); }
@@ -34,15 +31,7 @@ namespace Infragistics.Win.UltraWinToolTip
 
         public void SetUltraToolTip(Control control, UltraToolTipInfo info)
         {
-            infos[control] = info;
             tip.SetToolTip(control, info == null || info.Enabled == DefaultableBoolean.False ? null : info.ToolTipText);
-        }
-
-        public UltraToolTipInfo GetUltraToolTip(Control control)
-        {
-            UltraToolTipInfo info;
-            if (!infos.TryGetValue(control, out info)) SetUltraToolTip(control, info = new UltraToolTipInfo());
-            return info;
         }
 
         protected override void Dispose(bool disposing)

@@ -1,6 +1,5 @@
-// Stands in for the UIElement base class of the Infragistics.Win library: an element with a parent
-// and a rectangle that draws its 3D border on the sides it names.
-using System.Drawing;
+// Stands in for the UIElement base class of the Infragistics.Win library: an element made under a
+// parent; BorderSides names the sides drawn with a 3D border.
 using System.Windows.Forms;
 
 namespace Infragistics.Win
@@ -9,21 +8,11 @@ namespace Infragistics.Win
     {
         protected UIElement(UIElement parent)
         {
-            this.Parent = parent;
         }
-
-        public UIElement Parent { get; private set; }
-
-        public Rectangle Rect { get; set; }
 
         /// <summary>
         /// The sides of the element which are drawn with a 3d border.
         /// </summary>
         public virtual Border3DSide BorderSides { get { return Border3DSide.All; } }
-
-        public virtual void Draw(Graphics g)
-        {
-            ControlPaint.DrawBorder3D(g, this.Rect, Border3DStyle.Etched, this.BorderSides);
-        }
     }
 }
