@@ -31,10 +31,10 @@ namespace IxnoRia.Tests
         public void ConfigurationWithAllFourTablesIsSavedAndReadBack()
         {
             DsAteges ds = Params.GetConfig();
-            Assert.Equal(1, ds.ttOutils.Count);
-            Assert.Equal(19000, ds.ttOutils[0].Port);
-            ds.ttOutils[0].TPE = "COM3: baud=9600 parity=n data=8 stop=1";
-            ds.ttOutils[0].LogLevel = 3;
+            DsAteges.ttOutilsRow outils = ds.ttOutils.Single();
+            Assert.Equal(19000, outils.Port);
+            outils.TPE = "COM3: baud=9600 parity=n data=8 stop=1";
+            outils.LogLevel = 3;
 
             DsAteges.ttBDDRow bdd = ds.ttBDD.NewttBDDRow();
             bdd.Nom = "prod";
@@ -55,25 +55,26 @@ namespace IxnoRia.Tests
 
             DsAteges read = Params.GetConfig();
             Assert.True(File.Exists(Path.Combine(dir, "Config", "DsAteges.xml")));
-            Assert.Equal(1, read.ttOutils.Count);
-            Assert.Equal("COM3: baud=9600 parity=n data=8 stop=1", read.ttOutils.First().TPE);
-            Assert.Equal(3, read.ttOutils[0].LogLevel);
-            DsAteges.ttBDDRow b = read.ttBDD[0];
+            DsAteges.ttOutilsRow o = read.ttOutils.Single();
+            Assert.Equal("COM3: baud=9600 parity=n data=8 stop=1", o.TPE);
+            Assert.Equal(3, o.LogLevel);
+            DsAteges.ttBDDRow b = read.ttBDD.Single();
             Assert.Equal("prod", b.Nom);
             Assert.Equal("22:30", b.HeureSauv.ToString("HH:mm"));
             Assert.Equal("", b.DossierAteges);
             Assert.True(b.IsHeureGenSecoursNull());
             Assert.False(b.IsMdpNASSauvNull());
-            DsAteges.ttItcRow i = ((DsAteges.ttItcRow[])read.ttItc.Select("IdAteges = " + read.ttAteges[0].Id)).Single();
+            DsAteges.ttAtegesRow a = read.ttAteges.Single();
+            DsAteges.ttItcRow i = ((DsAteges.ttItcRow[])read.ttItc.Select("IdAteges = " + a.Id)).Single();
             Assert.Equal("Ateges", i.ttAtegesRow.Nom);
             Assert.Equal(20000, i.PortBaseDep);
 
             // Ids keep counting after a reload; removing an Ateges row removes its ITC rows.
             DsAteges.ttAtegesRow other = read.ttAteges.NewttAtegesRow();
             read.ttAteges.AddttAtegesRow(other);
-            Assert.NotEqual(read.ttAteges[0].Id, other.Id);
-            read.ttAteges.RemovettAtegesRow(read.ttAteges[0]);
-            Assert.Equal(0, read.ttItc.Count);
+            Assert.NotEqual(a.Id, other.Id);
+            read.ttAteges.RemovettAtegesRow(a);
+            Assert.Empty(read.ttItc);
         }
 
         [Fact]
@@ -83,7 +84,12 @@ namespace IxnoRia.Tests
             Directory.CreateDirectory(logs);
             string old = Path.Combine(logs, "Test-20000101.log");
             File.WriteAllText(old, "old");
-            File.SetLastWriteTime(old, DateTime.Now.AddMonths(-1).AddDays(-1));
+            // Logs prunes by creation time. Mono on Linux ignores SetCreationTime and reads the
+            // creation time as the older of the file's ctime and mtime, so there the mtime is set.
+            DateTime created = DateTime.Now.AddMonths(-1).AddDays(-1);
+            File.SetCreationTime(old, created);
+            if (File.GetCreationTime(old) > created)
+                File.SetLastWriteTime(old, created);
 
             Logs.LOGGING_TYPE = "Test";
             Logs.LOGGING_LEVEL = Logs.LOG_BASIC;
