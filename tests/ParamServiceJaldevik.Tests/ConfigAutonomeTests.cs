@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
@@ -55,7 +56,7 @@ namespace ParamServiceJaldevik.Tests
         {
             Store(ds =>
             {
-                DsAteges.ttOutilsRow o = ds.ttOutils[0];
+                DsAteges.ttOutilsRow o = ds.ttOutils.First();
                 o.Port = 20999;
                 o.LogLevel = 3;
                 o.Puit = "COM4: baud=9600 parity=n data=8 stop=1";

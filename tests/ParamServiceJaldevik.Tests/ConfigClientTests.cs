@@ -122,7 +122,7 @@ namespace ParamServiceJaldevik.Tests
             Assert.Contains("CLIENT:1=Dupont", File.ReadAllLines(Path.ChangeExtension(db, ".d1")));
             Assert.Contains("APPSERVER=" + Appsv, File.ReadAllLines(Path.ChangeExtension(db, ".d1")));
             Assert.Equal("multi 20931", File.ReadAllText(Path.ChangeExtension(db, ".lk")).Trim());
-            Assert.Equal(db, Params.GetConfig().ttItc[0].CheminBase);
+            Assert.Equal(db, Params.GetConfig().ttItc.First().CheminBase);
 
             // Appserver read back and checked, then start/stop of the remote base.
             PumpUntil(() => Text(c, "L_ErreurAppsv") == "Connexion réussie");

@@ -118,15 +118,6 @@ namespace ParamServiceJaldevik.Tests
             });
         }
 
-        /// <summary>Brings the sub-tab holding the field to the front, as the user does before using it (its bindings start then).</summary>
-        protected static void ShowPage(Control c, string name)
-        {
-            for (Control p = Field<Control>(c, name); p != null; p = p.Parent)
-                if (p is Infragistics.Win.UltraWinTabControl.UltraTabPageControl page && page.Tab != null)
-                    page.Tab.TabControl.SelectedTab = page.Tab;
-            Application.DoEvents();
-        }
-
         /// <summary>Clicks a button of the control, whichever tab is in front.</summary>
         protected static void Click(Control c, string button)
         {

@@ -97,7 +97,7 @@ namespace ParamServiceJaldevik.Tests
                 b.NbHistoEmbarque = 6;
                 b.TailleVerifBlocs = 100;
                 b.DureeMouchard = 12;
-                ds.ttOutils[0].LogLevel = 3;
+                ds.ttOutils.First().LogLevel = 3;
                 b.SauvSpecif = true;
                 b.SauvProperties = false;
                 b.CheminNASSauv = nas;

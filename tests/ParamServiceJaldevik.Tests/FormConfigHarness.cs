@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -120,6 +122,34 @@ namespace ParamServiceJaldevik.Tests
                 }
             };
             timer.Start();
+        }
+
+        /// <summary>Brings the sub-tab holding the field to the front, as the user does before using it (its bindings start then).</summary>
+        protected static void ShowPage(Control c, string name)
+        {
+            for (Control p = Field<Control>(c, name); p != null; p = p.Parent)
+                if (p is Infragistics.Win.UltraWinTabControl.UltraTabPageControl page && page.Tab != null)
+                    page.Tab.TabControl.SelectedTab = page.Tab;
+            Application.DoEvents();
+        }
+
+        /// <summary>Closes each error box FormConfig's exception handlers open; the list holds their texts.</summary>
+        protected static List<string> WatchErrorBoxes()
+        {
+            List<string> errors = new List<string>();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                {
+                    string text = Field<string>(f, "msgbox_text");
+                    if (!text.StartsWith("Erreur ")) continue;
+                    errors.Add(text);
+                    f.Close();
+                }
+            };
+            timer.Start();
+            return errors;
         }
 
         /// <summary>Lets the window's worker threads report back, then closes it.</summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -29,41 +30,73 @@ namespace ParamServiceJaldevik.Tests
             DsAteges saved = Params.GetConfig();
             Assert.Equal(new[] { "prod /data/prod.db", "l'atelier /data/atelier.db" }, saved.ttBDD.Select(r => r.Nom + " " + r.CheminDb));
             Assert.All(saved.ttBDD, r => Assert.Equal(Dlc, r.DossierOE));
-            Assert.Equal("l'atelier", bases.Tabs["BDD_" + saved.ttBDD[1].Id].Text);
+            Assert.Equal("l'atelier", bases.Tabs["BDD_" + saved.ttBDD.ElementAt(1).Id].Text);
 
             // The + of the database tabs scans again: same rows, path refreshed.
             WriteConmgr("prod", "/data2/prod", "l'atelier", "/data/atelier");
             bases.PerformNewTabButtonClick();
-            PumpUntil(() => Params.GetConfig().ttBDD[0].CheminDb == "/data2/prod.db");
+            PumpUntil(() => Params.GetConfig().ttBDD.First().CheminDb == "/data2/prod.db");
             PumpUntil(() => !Busy());
             Assert.Equal(2, Params.GetConfig().ttBDD.Count);
             Assert.Equal(3, bases.Tabs.Count);
         }
 
         [Fact]
-        public void C3_AtegesImportReadsMajappliAndItcFilesIntoSavedRowsAndATab()
+        public void C3_AtegesImportReadsMajappliAndItcFilesIntoSavedRowsAndATabShownWithoutError_C4_ClosingItKeepsTheOtherFolders()
         {
-            StoreConfig(ds => AddBdd(ds, "prod", Dlc));
+            StoreConfig(ds =>
+            {
+                AddBdd(ds, "prod", Dlc);
+                DsAteges.ttAtegesRow autre = ds.ttAteges.NewttAtegesRow();
+                autre.Nom = "autre";
+                ds.ttAteges.AddttAtegesRow(autre);
+                DsAteges.ttItcRow caisse = ds.ttItc.NewttItcRow();
+                caisse.Nom = "caisse";
+                caisse.IdAteges = autre.Id;
+                ds.ttItc.AddttItcRow(caisse);
+            });
             string folder = Path.Combine(Home, "Ateges l'ouest");
             Directory.CreateDirectory(folder);
             File.WriteAllLines(Path.Combine(folder, "majappli.txt"), new[] { "/maj/ateges", "specif", "1", "/bases/compta.db", "", "", "21:30" });
             File.WriteAllLines(Path.Combine(folder, "compta.itc"), new[] { "1", "-db compta -H srv01 -S 2500", "-AppService asbroker1 -H srv01" });
+            File.WriteAllLines(Path.Combine(folder, "stock.itc"), new[] { "2" });
             Open();
+            List<string> errors = WatchErrorBoxes();
             Onglets ateges = Field<Onglets>("Ong_Ateges");
 
             PickFolderWhenAsked(folder);
             ateges.PerformNewTabButtonClick();
 
             DsAteges saved = Params.GetConfig();
-            DsAteges.ttAtegesRow a = Assert.Single(saved.ttAteges);
+            DsAteges.ttAtegesRow a = saved.ttAteges.Single(r => r.Nom != "autre");
             Assert.Equal(new object[] { "Ateges l'ouest", folder, Dlc, "/maj/ateges", "specif", 1, new TimeSpan(21, 30, 0) },
                 new object[] { a.Nom, a.DossierAteges, a.DossierOE, a.OrigineMaj, a.DossiersSpecif, a.ModeMaj, a.HeureMaj.TimeOfDay });
-            DsAteges.ttItcRow itc = Assert.Single(saved.ttItc);
+            DsAteges.ttItcRow itc = saved.ttItc.Single(r => r.Nom == "compta");
             Assert.Equal(new object[] { "compta", a.Id, 1, "-db compta -H srv01 -S 2500", "-AppService asbroker1 -H srv01", "/bases/compta.db" },
                 new object[] { itc.Nom, itc.IdAteges, itc.ModeConnexion, itc.DBConnection, itc.Appserver, itc.CheminBase });
             Assert.Equal("Ateges l'ouest", ateges.Tabs["Ate_" + a.Id].Text);
-            Assert.IsType<ConfigClient>(ateges.Tabs["Ate_" + a.Id].TabPage.Controls[0]);
             Assert.False(ateges.Tabs["Aucun"].Visible);
+
+            // The new tab, its update page and each of its ITC tabs shown as the user clicks them: no error box.
+            ateges.SelectedTab = ateges.Tabs["Ate_" + a.Id];
+            ConfigClient client = Assert.IsType<ConfigClient>(ateges.Tabs["Ate_" + a.Id].TabPage.Controls[0]);
+            ShowPage(client, "RS_ModeMajJaldevik");
+            Onglets itcs = Field<Onglets>(client, "OngITC");
+            foreach (Infragistics.Win.UltraWinTabControl.UltraTab t in itcs.Tabs)
+            {
+                ShowPage(client, "RS_ModeMajDeporte");
+                itcs.SelectedTab = t;
+                Pump(300);
+            }
+            Assert.Empty(errors);
+
+            ateges.CloseTab(ateges.Tabs["Ate_" + a.Id]);
+            Field<Bouton>("B_Enreg").PerformClick();
+            Pump(300);
+            Assert.Empty(errors);
+            saved = Params.GetConfig();
+            Assert.Equal("autre", Assert.Single(saved.ttAteges).Nom);
+            Assert.Equal("caisse", Assert.Single(saved.ttItc).Nom);
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System.Linq;
 using Infragistics.Win.UltraWinTabControl;
 using IxnoRia.Database;
 using IxnoRia.Fct;
@@ -14,7 +15,7 @@ namespace ParamServiceJaldevik.Tests
         public void C1_OpenShowsStoredConfigurationIpSerialLogLevelServiceStateAndVersion()
         {
             DsAteges.ttBDDRow bdd = null;
-            StoreConfig(ds => { ds.ttOutils[0].LogLevel = 3; bdd = AddBdd(ds, "prod", Dlc); });
+            StoreConfig(ds => { ds.ttOutils.First().LogLevel = 3; bdd = AddBdd(ds, "prod", Dlc); });
 
             FormConfig f = Open();
 

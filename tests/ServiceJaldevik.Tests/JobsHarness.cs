@@ -39,8 +39,8 @@ namespace ServiceJaldevik.Tests
         public DsAteges Config()
         {
             DsAteges ds = Params.GetConfig();
-            ds.ttOutils[0].Port = FreePort();
-            ds.ttOutils[0].LogLevel = 3;
+            ds.ttOutils.First().Port = FreePort();
+            ds.ttOutils.First().LogLevel = 3;
             return ds;
         }
 

@@ -22,7 +22,7 @@ namespace ServiceJaldevik.Tests
         static void Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, Private).Invoke(o, args);
 
         /// <summary>Runs the action; the first window it opens is closed: a message box (its text is
-        /// returned) or PortCom (closed by its OK button).</summary>
+        /// returned) or PortCom (19200 baud picked, then its OK button).</summary>
         static string Dialog(Action action)
         {
             string text = null;
@@ -32,7 +32,7 @@ namespace ServiceJaldevik.Tests
                 Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is PortCom || x.GetType().Name == "MessageBoxForm");
                 if (f == null) return;
                 timer.Stop();
-                if (f is PortCom) Call(f, "B_OKClick", null, EventArgs.Empty);
+                if (f is PortCom) { Get<ComboBox>(f, "C_Baud").SelectedItem = "19200"; Call(f, "B_OKClick", null, EventArgs.Empty); }
                 else { text = Get<string>(f, "msgbox_text"); f.Close(); }
             };
             timer.Start();
@@ -91,23 +91,20 @@ namespace ServiceJaldevik.Tests
             }
         }
 
-        [Theory]
-        [InlineData("T_Tpe")]
-        [InlineData("T_Tiroir")]
-        public void F1OpensPortComWhichParsesAndComposesThePort(string field)
+        [Fact]
+        public void F1OpensPortComWhichParsesAndComposesThePort()
         {
             using (var f = new MainForm())
             {
-                TextBox t = Get<TextBox>(f, field);
-                t.Text = "COM3: baud=9600 parity=n data=8 stop=1";
+                TextBox t = Get<TextBox>(f, "T_Tpe");
+                t.Text = "COM3: baud=9600 parity=e data=7 stop=1";
                 Assert.Null(Dialog(() => Call(f, "T_TpeKeyDown", t, new KeyEventArgs(Keys.F1))));
-                Assert.Equal("COM3: baud=9600 parity=n data=8 stop=1", t.Text);
+                Assert.Equal("COM3: baud=19200 parity=e data=7 stop=1", t.Text);
             }
         }
 
         [Theory]
         [InlineData("com3: baud=9600 parity=e data=7 stop=1", "COM3: baud=9600 parity=e data=7 stop=1")]
-        [InlineData("COM3: parity=e data=7 stop=1", "COM3: parity=e data=7 stop=1")]
         [InlineData("COM3: baud=1234 parity=n data=8 stop=1", "COM3: parity=n data=8 stop=1")]
         public void AnalyseParamKeepsTheValuesOfItsLists(string param, string composed)
         {

@@ -126,6 +126,8 @@ namespace ServiceJaldevik.Tests
             a.ModeMaj = 1;
             a.HeureMaj = now;
             a.CodeSoc = "1";
+            // Saved without a DossiersSpecif element, as an older DsAteges.xml holds it.
+            a[ds.ttAteges.DossiersSpecifColumn] = DBNull.Value;
             ds.ttAteges.AddttAtegesRow(a);
             DsAteges.ttItcRow itc = ds.ttItc.NewttItcRow();
             itc.IdAteges = a.Id;

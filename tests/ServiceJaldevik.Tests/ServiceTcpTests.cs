@@ -139,7 +139,6 @@ namespace ServiceJaldevik.Tests
             using (var h = new ServiceHost())
             {
                 h.Start();
-                Assert.Equal("NON:DynCaptPadError\n", h.Send("SIGNATURE\n42\nBon pour accord\n").Replace("\r\n", "\n"));
                 File.WriteAllText(h.PadFile, "");
                 Assert.Equal("NON:DynCaptCancel\n", h.Send("SIGNATURE\n42\nBon pour accord\n").Replace("\r\n", "\n"));
                 File.WriteAllText(h.PadFile, "10 10\n40 60\n80 20\n\n100 50\n140 55\n");

@@ -37,7 +37,7 @@ namespace ServiceJaldevik.Tests
         {
             h.StandIn(3010, "node", "stubs/websocket/server.js");
             DsAteges ds = h.Config();
-            int port = ds.ttOutils[0].Port;
+            int port = ds.ttOutils.First().Port;
             Params.SaveConfig(ds);
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServiceJaldevik.exe");
             ProcessStartInfo psi = new ProcessStartInfo("mono-service", $"--no-daemon -l:{h.Home}/service.lock -d:{h.Home} {exe}") { UseShellExecute = false };

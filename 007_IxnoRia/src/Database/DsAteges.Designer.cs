@@ -28,11 +28,6 @@ namespace IxnoRia.Database {
             this.EndInit();
         }
 
-        protected DsAteges(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                base(info, context, false) {
-            this.InitVars();
-        }
-
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ttOutilsDataTable ttOutils {
             get {
@@ -59,32 +54,6 @@ namespace IxnoRia.Database {
             get {
                 return this.tablettItc;
             }
-        }
-
-        public override global::System.Data.DataSet Clone() {
-            DsAteges cln = ((DsAteges)(base.Clone()));
-            cln.InitVars();
-            return cln;
-        }
-
-        internal void InitVars() {
-            this.tablettOutils = ((ttOutilsDataTable)(base.Tables["ttOutils"]));
-            if ((this.tablettOutils != null)) {
-                this.tablettOutils.InitVars();
-            }
-            this.tablettBDD = ((ttBDDDataTable)(base.Tables["ttBDD"]));
-            if ((this.tablettBDD != null)) {
-                this.tablettBDD.InitVars();
-            }
-            this.tablettAteges = ((ttAtegesDataTable)(base.Tables["ttAteges"]));
-            if ((this.tablettAteges != null)) {
-                this.tablettAteges.InitVars();
-            }
-            this.tablettItc = ((ttItcDataTable)(base.Tables["ttItc"]));
-            if ((this.tablettItc != null)) {
-                this.tablettItc.InitVars();
-            }
-            this.relationFK_ttAteges_ttItc = this.Relations["FK_ttAteges_ttItc"];
         }
 
         private void InitClass() {
@@ -145,11 +114,6 @@ namespace IxnoRia.Database {
                 this.EndInit();
             }
 
-            protected ttOutilsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
-            }
-
             public global::System.Data.DataColumn PortColumn {
                 get {
                     return this.columnPort;
@@ -159,12 +123,6 @@ namespace IxnoRia.Database {
             public global::System.Data.DataColumn LogLevelColumn {
                 get {
                     return this.columnLogLevel;
-                }
-            }
-
-            public global::System.Data.DataColumn PortWsColumn {
-                get {
-                    return this.columnPortWs;
                 }
             }
 
@@ -211,44 +169,12 @@ namespace IxnoRia.Database {
                 }
             }
 
-            public ttOutilsRow this[int index] {
-                get {
-                    return ((ttOutilsRow)(this.Rows[index]));
-                }
-            }
-
             public void AddttOutilsRow(ttOutilsRow row) {
                 this.Rows.Add(row);
             }
 
             public ttOutilsRow NewttOutilsRow() {
                 return ((ttOutilsRow)(this.NewRow()));
-            }
-
-            public void RemovettOutilsRow(ttOutilsRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public override global::System.Data.DataTable Clone() {
-                ttOutilsDataTable cln = ((ttOutilsDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new ttOutilsDataTable();
-            }
-
-            internal void InitVars() {
-                this.columnPort = base.Columns["Port"];
-                this.columnLogLevel = base.Columns["LogLevel"];
-                this.columnPortWs = base.Columns["PortWs"];
-                this.columnPuit = base.Columns["Puit"];
-                this.columnTPE = base.Columns["TPE"];
-                this.columnTiroir = base.Columns["Tiroir"];
-                this.columnAfficheur = base.Columns["Afficheur"];
-                this.columnCheminOE = base.Columns["CheminOE"];
-                this.columnCheminAteges = base.Columns["CheminAteges"];
             }
 
             private void InitClass() {
@@ -284,9 +210,6 @@ namespace IxnoRia.Database {
                 return new ttOutilsRow(builder);
             }
 
-            protected override global::System.Type GetRowType() {
-                return typeof(ttOutilsRow);
-            }
         }
 
         /// <summary>
@@ -362,11 +285,6 @@ namespace IxnoRia.Database {
                 this.EndInit();
             }
 
-            protected ttBDDDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
-            }
-
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -424,12 +342,6 @@ namespace IxnoRia.Database {
             public global::System.Data.DataColumn NbHistoEmbarqueColumn {
                 get {
                     return this.columnNbHistoEmbarque;
-                }
-            }
-
-            public global::System.Data.DataColumn PosNumBaseColumn {
-                get {
-                    return this.columnPosNumBase;
                 }
             }
 
@@ -554,12 +466,6 @@ namespace IxnoRia.Database {
                 }
             }
 
-            public ttBDDRow this[int index] {
-                get {
-                    return ((ttBDDRow)(this.Rows[index]));
-                }
-            }
-
             public void AddttBDDRow(ttBDDRow row) {
                 this.Rows.Add(row);
             }
@@ -570,49 +476,6 @@ namespace IxnoRia.Database {
 
             public void RemovettBDDRow(ttBDDRow row) {
                 this.Rows.Remove(row);
-            }
-
-            public override global::System.Data.DataTable Clone() {
-                ttBDDDataTable cln = ((ttBDDDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new ttBDDDataTable();
-            }
-
-            internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnNom = base.Columns["Nom"];
-                this.columnDossierOE = base.Columns["DossierOE"];
-                this.columnDossierAteges = base.Columns["DossierAteges"];
-                this.columnCheminDb = base.Columns["CheminDb"];
-                this.columnCheminSecours = base.Columns["CheminSecours"];
-                this.columnHeureGenSecours = base.Columns["HeureGenSecours"];
-                this.columnCheminEmbarque = base.Columns["CheminEmbarque"];
-                this.columnHeureGenEmbarque = base.Columns["HeureGenEmbarque"];
-                this.columnNbHistoEmbarque = base.Columns["NbHistoEmbarque"];
-                this.columnPosNumBase = base.Columns["PosNumBase"];
-                this.columnVerifBlocs = base.Columns["VerifBlocs"];
-                this.columnHeureVerifBlocs = base.Columns["HeureVerifBlocs"];
-                this.columnTailleVerifBlocs = base.Columns["TailleVerifBlocs"];
-                this.columnVerifIndexes = base.Columns["VerifIndexes"];
-                this.columnHeureVerifIndexes = base.Columns["HeureVerifIndexes"];
-                this.columnVerifMouchard = base.Columns["VerifMouchard"];
-                this.columnHeureMouchard = base.Columns["HeureMouchard"];
-                this.columnDureeMouchard = base.Columns["DureeMouchard"];
-                this.columnHeureSauv = base.Columns["HeureSauv"];
-                this.columnJourSauv = base.Columns["JourSauv"];
-                this.columnCheminSauv = base.Columns["CheminSauv"];
-                this.columnSauvProperties = base.Columns["SauvProperties"];
-                this.columnSauvSpecif = base.Columns["SauvSpecif"];
-                this.columnCheminNASSauv = base.Columns["CheminNASSauv"];
-                this.columnIdNASSauv = base.Columns["IdNASSauv"];
-                this.columnMdpNASSauv = base.Columns["MdpNASSauv"];
-                this.columnAccessKeyS3 = base.Columns["AccessKeyS3"];
-                this.columnSecretKeyS3 = base.Columns["SecretKeyS3"];
-                this.columnAdresseSauvS3 = base.Columns["AdresseSauvS3"];
             }
 
             private void InitClass() {
@@ -696,7 +559,7 @@ namespace IxnoRia.Database {
                 this.columnVerifMouchard.DefaultValue = ((bool)(false));
                 this.columnDureeMouchard.DefaultValue = ((int)(0));
                 this.columnHeureSauv.DefaultValue = ((global::System.DateTime)(new global::System.DateTime(2000, 1, 1)));
-                this.columnJourSauv.DefaultValue = ((int)(0));
+                this.columnJourSauv.DefaultValue = ((int)(1));
                 this.columnSauvProperties.DefaultValue = ((bool)(false));
                 this.columnSauvSpecif.DefaultValue = ((bool)(false));
                 this.columnAdresseSauvS3.DefaultValue = ((string)(""));
@@ -744,11 +607,6 @@ namespace IxnoRia.Database {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            protected ttAtegesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             public global::System.Data.DataColumn IdColumn {
@@ -799,12 +657,6 @@ namespace IxnoRia.Database {
                 }
             }
 
-            public global::System.Data.DataColumn ModeMajReseauColumn {
-                get {
-                    return this.columnModeMajReseau;
-                }
-            }
-
             public global::System.Data.DataColumn BrancheColumn {
                 get {
                     return this.columnBranche;
@@ -824,12 +676,6 @@ namespace IxnoRia.Database {
                 }
             }
 
-            public ttAtegesRow this[int index] {
-                get {
-                    return ((ttAtegesRow)(this.Rows[index]));
-                }
-            }
-
             public void AddttAtegesRow(ttAtegesRow row) {
                 this.Rows.Add(row);
             }
@@ -840,30 +686,6 @@ namespace IxnoRia.Database {
 
             public void RemovettAtegesRow(ttAtegesRow row) {
                 this.Rows.Remove(row);
-            }
-
-            public override global::System.Data.DataTable Clone() {
-                ttAtegesDataTable cln = ((ttAtegesDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new ttAtegesDataTable();
-            }
-
-            internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnNom = base.Columns["Nom"];
-                this.columnDossierAteges = base.Columns["DossierAteges"];
-                this.columnDossierOE = base.Columns["DossierOE"];
-                this.columnOrigineMaj = base.Columns["OrigineMaj"];
-                this.columnDossiersSpecif = base.Columns["DossiersSpecif"];
-                this.columnModeMaj = base.Columns["ModeMaj"];
-                this.columnHeureMaj = base.Columns["HeureMaj"];
-                this.columnModeMajReseau = base.Columns["ModeMajReseau"];
-                this.columnBranche = base.Columns["Branche"];
-                this.columnCodeSoc = base.Columns["CodeSoc"];
             }
 
             private void InitClass() {
@@ -900,9 +722,9 @@ namespace IxnoRia.Database {
                 this.columnDossierOE.DefaultValue = ((string)(""));
                 this.columnOrigineMaj.DefaultValue = ((string)(""));
                 this.columnDossiersSpecif.DefaultValue = ((string)(""));
-                this.columnModeMaj.DefaultValue = ((int)(0));
-                this.columnModeMajReseau.DefaultValue = ((int)(0));
-                this.columnBranche.DefaultValue = ((string)(""));
+                this.columnModeMaj.DefaultValue = ((int)(1));
+                this.columnModeMajReseau.DefaultValue = ((int)(1));
+                this.columnBranche.DefaultValue = ((string)("prod"));
                 this.columnCodeSoc.DefaultValue = ((string)(""));
             }
 
@@ -954,11 +776,6 @@ namespace IxnoRia.Database {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            protected ttItcDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             public global::System.Data.DataColumn IdColumn {
@@ -1045,56 +862,12 @@ namespace IxnoRia.Database {
                 }
             }
 
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public ttItcRow this[int index] {
-                get {
-                    return ((ttItcRow)(this.Rows[index]));
-                }
-            }
-
             public void AddttItcRow(ttItcRow row) {
                 this.Rows.Add(row);
             }
 
             public ttItcRow NewttItcRow() {
                 return ((ttItcRow)(this.NewRow()));
-            }
-
-            public void RemovettItcRow(ttItcRow row) {
-                this.Rows.Remove(row);
-            }
-
-            public override global::System.Data.DataTable Clone() {
-                ttItcDataTable cln = ((ttItcDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new ttItcDataTable();
-            }
-
-            internal void InitVars() {
-                this.columnId = base.Columns["Id"];
-                this.columnIdAteges = base.Columns["IdAteges"];
-                this.columnNom = base.Columns["Nom"];
-                this.columnCheminItc = base.Columns["CheminItc"];
-                this.columnModeConnexion = base.Columns["ModeConnexion"];
-                this.columnDBConnection = base.Columns["DBConnection"];
-                this.columnAppserver = base.Columns["Appserver"];
-                this.columnCheminBase = base.Columns["CheminBase"];
-                this.columnModeBaseDep = base.Columns["ModeBaseDep"];
-                this.columnPortBaseDep = base.Columns["PortBaseDep"];
-                this.columnModeMajData = base.Columns["ModeMajData"];
-                this.columnIntervalMajData = base.Columns["IntervalMajData"];
-                this.columnModeMajDocs = base.Columns["ModeMajDocs"];
-                this.columnIntervalleMajDoc = base.Columns["IntervalleMajDoc"];
             }
 
             private void InitClass() {
@@ -1140,9 +913,9 @@ namespace IxnoRia.Database {
                 this.columnCheminBase.DefaultValue = ((string)(""));
                 this.columnModeBaseDep.DefaultValue = ((int)(2));
                 this.columnPortBaseDep.DefaultValue = ((int)(0));
-                this.columnModeMajData.DefaultValue = ((int)(0));
+                this.columnModeMajData.DefaultValue = ((int)(1));
                 this.columnIntervalMajData.DefaultValue = ((int)(0));
-                this.columnModeMajDocs.DefaultValue = ((int)(0));
+                this.columnModeMajDocs.DefaultValue = ((int)(1));
                 this.columnIntervalleMajDoc.DefaultValue = ((int)(0));
             }
 
@@ -1195,28 +968,9 @@ namespace IxnoRia.Database {
                 }
             }
 
-            public int PortWs {
-                get {
-                    try {
-                        return ((int)(this[this.tablettOutils.PortWsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'PortWs' dans la table 'ttOutils' est DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablettOutils.PortWsColumn] = value;
-                }
-            }
-
             public string Puit {
                 get {
-                    try {
-                        return ((string)(this[this.tablettOutils.PuitColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'Puit' dans la table 'ttOutils' est DBNull.", e);
-                    }
+                    return this[this.tablettOutils.PuitColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettOutils.PuitColumn] = value;
@@ -1225,12 +979,7 @@ namespace IxnoRia.Database {
 
             public string TPE {
                 get {
-                    try {
-                        return ((string)(this[this.tablettOutils.TPEColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'TPE' dans la table 'ttOutils' est DBNull.", e);
-                    }
+                    return this[this.tablettOutils.TPEColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettOutils.TPEColumn] = value;
@@ -1239,12 +988,7 @@ namespace IxnoRia.Database {
 
             public string Tiroir {
                 get {
-                    try {
-                        return ((string)(this[this.tablettOutils.TiroirColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'Tiroir' dans la table 'ttOutils' est DBNull.", e);
-                    }
+                    return this[this.tablettOutils.TiroirColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettOutils.TiroirColumn] = value;
@@ -1253,12 +997,7 @@ namespace IxnoRia.Database {
 
             public string Afficheur {
                 get {
-                    try {
-                        return ((string)(this[this.tablettOutils.AfficheurColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'Afficheur' dans la table 'ttOutils' est DBNull.", e);
-                    }
+                    return this[this.tablettOutils.AfficheurColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettOutils.AfficheurColumn] = value;
@@ -1267,12 +1006,7 @@ namespace IxnoRia.Database {
 
             public string CheminOE {
                 get {
-                    try {
-                        return ((string)(this[this.tablettOutils.CheminOEColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'CheminOE' dans la table 'ttOutils' est DBNull.", e);
-                    }
+                    return this[this.tablettOutils.CheminOEColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettOutils.CheminOEColumn] = value;
@@ -1281,12 +1015,7 @@ namespace IxnoRia.Database {
 
             public string CheminAteges {
                 get {
-                    try {
-                        return ((string)(this[this.tablettOutils.CheminAtegesColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'CheminAteges' dans la table 'ttOutils' est DBNull.", e);
-                    }
+                    return this[this.tablettOutils.CheminAtegesColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettOutils.CheminAtegesColumn] = value;
@@ -1323,12 +1052,7 @@ namespace IxnoRia.Database {
 
             public string Nom {
                 get {
-                    try {
-                        return ((string)(this[this.tablettBDD.NomColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'Nom' dans la table 'ttBDD' est DBNull.", e);
-                    }
+                    return this[this.tablettBDD.NomColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettBDD.NomColumn] = value;
@@ -1337,12 +1061,7 @@ namespace IxnoRia.Database {
 
             public string DossierOE {
                 get {
-                    try {
-                        return ((string)(this[this.tablettBDD.DossierOEColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'DossierOE' dans la table 'ttBDD' est DBNull.", e);
-                    }
+                    return this[this.tablettBDD.DossierOEColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettBDD.DossierOEColumn] = value;
@@ -1351,12 +1070,7 @@ namespace IxnoRia.Database {
 
             public string DossierAteges {
                 get {
-                    try {
-                        return ((string)(this[this.tablettBDD.DossierAtegesColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'DossierAteges' dans la table 'ttBDD' est DBNull.", e);
-                    }
+                    return this[this.tablettBDD.DossierAtegesColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettBDD.DossierAtegesColumn] = value;
@@ -1365,12 +1079,7 @@ namespace IxnoRia.Database {
 
             public string CheminDb {
                 get {
-                    try {
-                        return ((string)(this[this.tablettBDD.CheminDbColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'CheminDb' dans la table 'ttBDD' est DBNull.", e);
-                    }
+                    return this[this.tablettBDD.CheminDbColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettBDD.CheminDbColumn] = value;
@@ -1379,12 +1088,7 @@ namespace IxnoRia.Database {
 
             public string CheminSecours {
                 get {
-                    try {
-                        return ((string)(this[this.tablettBDD.CheminSecoursColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'CheminSecours' dans la table 'ttBDD' est DBNull.", e);
-                    }
+                    return this[this.tablettBDD.CheminSecoursColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettBDD.CheminSecoursColumn] = value;
@@ -1407,12 +1111,7 @@ namespace IxnoRia.Database {
 
             public string CheminEmbarque {
                 get {
-                    try {
-                        return ((string)(this[this.tablettBDD.CheminEmbarqueColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'CheminEmbarque' dans la table 'ttBDD' est DBNull.", e);
-                    }
+                    return this[this.tablettBDD.CheminEmbarqueColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettBDD.CheminEmbarqueColumn] = value;
@@ -1444,20 +1143,6 @@ namespace IxnoRia.Database {
                 }
                 set {
                     this[this.tablettBDD.NbHistoEmbarqueColumn] = value;
-                }
-            }
-
-            public int PosNumBase {
-                get {
-                    try {
-                        return ((int)(this[this.tablettBDD.PosNumBaseColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'PosNumBase' dans la table 'ttBDD' est DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablettBDD.PosNumBaseColumn] = value;
                 }
             }
 
@@ -1715,12 +1400,7 @@ namespace IxnoRia.Database {
 
             public string AdresseSauvS3 {
                 get {
-                    try {
-                        return ((string)(this[this.tablettBDD.AdresseSauvS3Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'AdresseSauvS3' dans la table 'ttBDD' est DBNull.", e);
-                    }
+                    return this[this.tablettBDD.AdresseSauvS3Column] as string ?? "";
                 }
                 set {
                     this[this.tablettBDD.AdresseSauvS3Column] = value;
@@ -1801,12 +1481,7 @@ namespace IxnoRia.Database {
 
             public string Nom {
                 get {
-                    try {
-                        return ((string)(this[this.tablettAteges.NomColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'Nom' dans la table 'ttAteges' est DBNull.", e);
-                    }
+                    return this[this.tablettAteges.NomColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettAteges.NomColumn] = value;
@@ -1815,12 +1490,7 @@ namespace IxnoRia.Database {
 
             public string DossierAteges {
                 get {
-                    try {
-                        return ((string)(this[this.tablettAteges.DossierAtegesColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'DossierAteges' dans la table 'ttAteges' est DBNull.", e);
-                    }
+                    return this[this.tablettAteges.DossierAtegesColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettAteges.DossierAtegesColumn] = value;
@@ -1829,12 +1499,7 @@ namespace IxnoRia.Database {
 
             public string DossierOE {
                 get {
-                    try {
-                        return ((string)(this[this.tablettAteges.DossierOEColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'DossierOE' dans la table 'ttAteges' est DBNull.", e);
-                    }
+                    return this[this.tablettAteges.DossierOEColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettAteges.DossierOEColumn] = value;
@@ -1843,12 +1508,7 @@ namespace IxnoRia.Database {
 
             public string OrigineMaj {
                 get {
-                    try {
-                        return ((string)(this[this.tablettAteges.OrigineMajColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'OrigineMaj' dans la table 'ttAteges' est DBNull.", e);
-                    }
+                    return this[this.tablettAteges.OrigineMajColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettAteges.OrigineMajColumn] = value;
@@ -1857,12 +1517,7 @@ namespace IxnoRia.Database {
 
             public string DossiersSpecif {
                 get {
-                    try {
-                        return ((string)(this[this.tablettAteges.DossiersSpecifColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'DossiersSpecif' dans la table 'ttAteges' est DBNull.", e);
-                    }
+                    return this[this.tablettAteges.DossiersSpecifColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettAteges.DossiersSpecifColumn] = value;
@@ -1897,28 +1552,9 @@ namespace IxnoRia.Database {
                 }
             }
 
-            public int ModeMajReseau {
-                get {
-                    try {
-                        return ((int)(this[this.tablettAteges.ModeMajReseauColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'ModeMajReseau' dans la table 'ttAteges' est DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablettAteges.ModeMajReseauColumn] = value;
-                }
-            }
-
             public string Branche {
                 get {
-                    try {
-                        return ((string)(this[this.tablettAteges.BrancheColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'Branche' dans la table 'ttAteges' est DBNull.", e);
-                    }
+                    return this[this.tablettAteges.BrancheColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettAteges.BrancheColumn] = value;
@@ -1927,12 +1563,7 @@ namespace IxnoRia.Database {
 
             public string CodeSoc {
                 get {
-                    try {
-                        return ((string)(this[this.tablettAteges.CodeSocColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'CodeSoc' dans la table 'ttAteges' est DBNull.", e);
-                    }
+                    return this[this.tablettAteges.CodeSocColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettAteges.CodeSocColumn] = value;
@@ -1983,12 +1614,7 @@ namespace IxnoRia.Database {
 
             public string Nom {
                 get {
-                    try {
-                        return ((string)(this[this.tablettItc.NomColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'Nom' dans la table 'ttItc' est DBNull.", e);
-                    }
+                    return this[this.tablettItc.NomColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettItc.NomColumn] = value;
@@ -1997,12 +1623,7 @@ namespace IxnoRia.Database {
 
             public string CheminItc {
                 get {
-                    try {
-                        return ((string)(this[this.tablettItc.CheminItcColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'CheminItc' dans la table 'ttItc' est DBNull.", e);
-                    }
+                    return this[this.tablettItc.CheminItcColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettItc.CheminItcColumn] = value;
@@ -2025,12 +1646,7 @@ namespace IxnoRia.Database {
 
             public string DBConnection {
                 get {
-                    try {
-                        return ((string)(this[this.tablettItc.DBConnectionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'DBConnection' dans la table 'ttItc' est DBNull.", e);
-                    }
+                    return this[this.tablettItc.DBConnectionColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettItc.DBConnectionColumn] = value;
@@ -2039,12 +1655,7 @@ namespace IxnoRia.Database {
 
             public string Appserver {
                 get {
-                    try {
-                        return ((string)(this[this.tablettItc.AppserverColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'Appserver' dans la table 'ttItc' est DBNull.", e);
-                    }
+                    return this[this.tablettItc.AppserverColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettItc.AppserverColumn] = value;
@@ -2053,12 +1664,7 @@ namespace IxnoRia.Database {
 
             public string CheminBase {
                 get {
-                    try {
-                        return ((string)(this[this.tablettItc.CheminBaseColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne 'CheminBase' dans la table 'ttItc' est DBNull.", e);
-                    }
+                    return this[this.tablettItc.CheminBaseColumn] as string ?? "";
                 }
                 set {
                     this[this.tablettItc.CheminBaseColumn] = value;
