@@ -56,6 +56,16 @@ namespace Infragistics.Win
         private void Set(string name, object v) { values[name] = v; OnChanged(); }
         private void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
 
+        /// <summary>For a control's Appearance setter: moves its handler from the old appearance to the new
+        /// one (a blank one for null) and returns the new one.</summary>
+        internal static Appearance Attach(Appearance old, Appearance value, EventHandler changed)
+        {
+            if (old != null) old.Changed -= changed;
+            Appearance a = value ?? new Appearance();
+            a.Changed += changed;
+            return a;
+        }
+
         public Color BackColor { get { return Get("BackColor", Color.Empty); } set { Set("BackColor", value); } }
         public Color BackColorDisabled { get { return Get("BackColorDisabled", Color.Empty); } set { Set("BackColorDisabled", value); } }
         public Color ForeColor { get { return Get("ForeColor", Color.Empty); } set { Set("ForeColor", value); } }

@@ -15,13 +15,7 @@ namespace Infragistics.Win.Misc
         public Appearance Appearance
         {
             get { return appearance; }
-            set
-            {
-                if (appearance != null) appearance.Changed -= AppearanceChanged;
-                appearance = value ?? new Appearance();
-                appearance.Changed += AppearanceChanged;
-                AppearanceChanged(this, EventArgs.Empty);
-            }
+            set { appearance = Appearance.Attach(appearance, value, AppearanceChanged); AppearanceChanged(this, EventArgs.Empty); }
         }
 
         private void AppearanceChanged(object sender, EventArgs e)
@@ -47,13 +41,7 @@ namespace Infragistics.Win.Misc
         public new Appearance Appearance
         {
             get { return appearance; }
-            set
-            {
-                if (appearance != null) appearance.Changed -= AppearanceChanged;
-                appearance = value ?? new Appearance();
-                appearance.Changed += AppearanceChanged;
-                AppearanceChanged(this, EventArgs.Empty);
-            }
+            set { appearance = Appearance.Attach(appearance, value, AppearanceChanged); AppearanceChanged(this, EventArgs.Empty); }
         }
 
         /// <summary>The size the Appearance image is drawn at.</summary>
@@ -98,13 +86,7 @@ namespace Infragistics.Win.Misc
         public Appearance Appearance
         {
             get { return appearance; }
-            set
-            {
-                if (appearance != null) appearance.Changed -= AppearanceChanged;
-                appearance = value ?? new Appearance();
-                appearance.Changed += AppearanceChanged;
-                AppearanceChanged(this, EventArgs.Empty);
-            }
+            set { appearance = Appearance.Attach(appearance, value, AppearanceChanged); AppearanceChanged(this, EventArgs.Empty); }
         }
 
         private void AppearanceChanged(object sender, EventArgs e)

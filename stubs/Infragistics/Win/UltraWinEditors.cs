@@ -91,13 +91,7 @@ namespace Infragistics.Win.UltraWinEditors
         public Appearance Appearance
         {
             get { return appearance; }
-            set
-            {
-                if (appearance != null) appearance.Changed -= AppearanceChanged;
-                appearance = value ?? new Appearance();
-                appearance.Changed += AppearanceChanged;
-                AppearanceChanged(this, EventArgs.Empty);
-            }
+            set { appearance = Appearance.Attach(appearance, value, AppearanceChanged); AppearanceChanged(this, EventArgs.Empty); }
         }
 
         public override string Text
@@ -285,13 +279,7 @@ namespace Infragistics.Win.UltraWinEditors
         public new Appearance Appearance
         {
             get { return appearance; }
-            set
-            {
-                if (appearance != null) appearance.Changed -= AppearanceChanged;
-                appearance = value ?? new Appearance();
-                appearance.Changed += AppearanceChanged;
-                AppearanceChanged(this, EventArgs.Empty);
-            }
+            set { appearance = Appearance.Attach(appearance, value, AppearanceChanged); AppearanceChanged(this, EventArgs.Empty); }
         }
 
         /// <summary>Kept; the check box draws its own glyph.</summary>
@@ -334,13 +322,7 @@ namespace Infragistics.Win.UltraWinEditors
         public Appearance Appearance
         {
             get { return appearance; }
-            set
-            {
-                if (appearance != null) appearance.Changed -= AppearanceChanged;
-                appearance = value ?? new Appearance();
-                appearance.Changed += AppearanceChanged;
-                AppearanceChanged(this, EventArgs.Empty);
-            }
+            set { appearance = Appearance.Attach(appearance, value, AppearanceChanged); AppearanceChanged(this, EventArgs.Empty); }
         }
 
         public ValueListItem CheckedItem
