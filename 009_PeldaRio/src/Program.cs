@@ -6,7 +6,13 @@ namespace PeldaRio
     {
         static void Main(string[] args)
         {
-            // Avec un argument : fenêtre de paramétrage du service.
+            // console : le service dans la console, arrêté par Entrée.
+            if (args.Length > 0 && args[0] == "console")
+            {
+                new ServiceJaldevik().TestService(args);
+                return;
+            }
+            // Avec un autre argument (config) : fenêtre de paramétrage du service.
             if (args.Length > 0)
             {
                 System.Windows.Forms.Application.Run(new MainForm());

@@ -235,6 +235,7 @@ namespace PeldaRio
 
             Thread StartThread = new Thread(new ThreadStart(FirstStart));
             StartThread.SetApartmentState(ApartmentState.MTA);
+            StartThread.IsBackground = true;
             StartThread.Start();
         }
         void FirstStart()
@@ -329,6 +330,7 @@ namespace PeldaRio
                 ActVerMajeur = int.Parse(mVersion.Groups[1].Value);
                 ActVerMineur = int.Parse(mVersion.Groups[2].Value);
                 ActVerPatch = int.Parse(mVersion.Groups[3].Value);
+                int iver = (ActVerMajeur * 1000000) + (ActVerMineur * 1000) + ActVerPatch;
                 foreach (string F in fichiers)
                 {
                     string f = F.Trim();
@@ -345,12 +347,12 @@ namespace PeldaRio
                         FVerMineur = int.Parse(mVersion2.Groups[2].Value);
                         FVerPatch = int.Parse(mVersion2.Groups[3].Value);
 
-                        int iver = (ActVerMajeur * 1000000) + (ActVerMineur * 1000) + ActVerPatch;
                         int fver = (FVerMajeur * 1000000) + (FVerMineur * 1000) + FVerPatch;
                         Logs.ecritlog(Logs.INFOTECH, string.Format("Version courante : {0} - Version trouvée : {1}", iver, fver));
                         if (fver > iver)
                         {
                             versionmaj = f;
+                            iver = fver;
                         }
                     }
                 }

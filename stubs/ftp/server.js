@@ -17,9 +17,15 @@ const ftp = new FtpSrv({
   pasv_max: 30100,
   log: bunyan.createLogger({ name: 'ftp-standin', level: 'info' }),
 });
-ftp.on('login', ({ username, password: pwd }, resolve, reject) => {
+// Lists a folder in name order (0.0.100.zip before 0.0.99.zip), whatever order the disk gives.
+class NameOrderFileSystem extends FtpSrv.FileSystem {
+  list(path) {
+    return super.list(path).then((files) => files.sort((a, b) => (a.name < b.name ? -1 : a.name > b.name ? 1 : 0)));
+  }
+}
+ftp.on('login', ({ connection, username, password: pwd }, resolve, reject) => {
   console.log(new Date().toISOString(), 'login', username);
-  if (username === user && pwd === password) resolve({ root });
+  if (username === user && pwd === password) resolve({ fs: new NameOrderFileSystem(connection, { root }) });
   else reject(new Error('bad login'));
 });
 ftp.listen().then(() => console.log(new Date().toISOString(), 'serving', root));

@@ -39,15 +39,18 @@ namespace ServiceJaldevik.Tests
         string Extracted => Path.Combine(h.Home, "maj", "ScriptMaj.bat");
 
         [Fact]
-        public void NewerVersionIsDownloadedExtractedAndItsScriptLaunched()
+        public void NewestVersionIsDownloadedExtractedAndItsScriptLaunched()
         {
             Version("0.0.29");
-            Version("0.0.31");
+            Version("0.0.100");
+            Version("0.0.99");
             File.WriteAllText(Path.Combine(versions, "notes.txt"), "");
             made.Add("notes.txt");
             JobsHarness.Call(new PeldaRio.ServiceJaldevik(), "MajService");
-            Assert.Equal("rem 0.0.31", File.ReadAllText(Extracted));
-            Assert.False(File.Exists(Path.Combine(h.Home, "maj", "0.0.31.zip")));
+            // The stand-in lists in name order: 0.0.100 comes before 0.0.99.
+            Assert.Contains("0.0.100.zip\r\n0.0.29.zip\r\n0.0.99.zip", h.Log());
+            Assert.Equal("rem 0.0.100", File.ReadAllText(Extracted));
+            Assert.False(File.Exists(Path.Combine(h.Home, "maj", "0.0.100.zip")));
             Assert.Contains("Lancement du script d'installation", h.Log());
         }
 

@@ -43,16 +43,29 @@ namespace ServiceJaldevik.Tests
         /// <summary>Writes the configuration and starts the service; returns once it listens.</summary>
         public void Start()
         {
+            service = Start("mono-service", $"--debug -l:{LockFile} -d:{Dir} {Path.Combine(Dir, "ServiceJaldevik.exe")}");
+            // mono-service catches SIGTERM once OnStart has returned.
+            Wait(() => File.ReadAllLines($"/proc/{service.Id}/status").Any(l => l.StartsWith("SigCgt:") && (Convert.ToUInt64(l.Substring(7).Trim(), 16) & 0x4000) != 0), "service started");
+        }
+
+        /// <summary>`ServiceJaldevik.exe console` from the service folder; returns once it listens (Enter on its input stops it).</summary>
+        public Process StartConsole()
+        {
+            Process p = Start("mono", "--debug ServiceJaldevik.exe console");
+            Wait(() => Directory.Exists(Path.Combine(Dir, "Logs")) && Log.Contains("Socket TCP lancée"), "console service listening");
+            return p;
+        }
+
+        Process Start(string program, string args)
+        {
             ds.WriteXml(Path.Combine(Dir, "Config", "DsAteges.xml"));
             Run("gcc", "-shared -fPIC -o " + Path.Combine(Dir, "libmodemlines.so") + " " + Stub("serial/modemlines.c") + " -ldl");
-            var psi = new ProcessStartInfo("mono-service", $"--debug -l:{LockFile} -d:{Dir} {Path.Combine(Dir, "ServiceJaldevik.exe")}") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            var psi = new ProcessStartInfo(program, args) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true, WorkingDirectory = Dir };
             psi.EnvironmentVariables["JALDEVIK_HOME"] = Dir;
             psi.EnvironmentVariables["LD_PRELOAD"] = Path.Combine(Dir, "libmodemlines.so");
             psi.EnvironmentVariables["FLORENTIS_PAD"] = PadFile;
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
-            service = Begin(psi, null);
-            // mono-service catches SIGTERM once OnStart has returned.
-            Wait(() => File.ReadAllLines($"/proc/{service.Id}/status").Any(l => l.StartsWith("SigCgt:") && (Convert.ToUInt64(l.Substring(7).Trim(), 16) & 0x4000) != 0), "service started");
+            return Begin(psi, null);
         }
 
         /// <summary>Ends the service as README says: kill of the pid in the lock file; mono-service removes it after OnStop.</summary>

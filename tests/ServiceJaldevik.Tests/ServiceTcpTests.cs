@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -24,6 +25,21 @@ namespace ServiceJaldevik.Tests
                 Assert.Contains("Démarrage du service sur le port : " + h.Port, h.Log);
                 Assert.True(JobsHarness.Listening(h.Port));
                 h.Stop();
+                Assert.False(JobsHarness.Listening(h.Port));
+            }
+        }
+
+        [Fact]
+        public void ConsoleStartAnswersUntilEnter()
+        {
+            using (var h = new ServiceHost())
+            {
+                h.Outils.Puit = "Fichier:puit.txt";
+                File.WriteAllText(Path.Combine(h.Dir, "puit.txt"), "3760001234567;2\r\n");
+                Process p = h.StartConsole();
+                Assert.Equal("3760001234567;2\r\n", h.Send("PUIT\n"));
+                p.StandardInput.WriteLine();
+                Assert.True(p.WaitForExit(5000));
                 Assert.False(JobsHarness.Listening(h.Port));
             }
         }
