@@ -140,14 +140,25 @@ namespace ParamServiceJaldevik.Tests
             Assert.Contains("APPSERVER=-AppService Secours -H localhost -S 1 -N TCP", File.ReadAllLines(Path.ChangeExtension(db, ".d1")));
             PumpUntil(() => Text(c, "L_ErreurAppsv") == "connexion impossible à l'appserver localhost:1");
 
-            // Deleting old Compta files (asked, then reported).
-            AnswerWhenAsked(f =>
+            // Deleting old Ateges files, then the Ateges folder's unused empty folders, then old
+            // Compta files: each asked (Yes), then reported.
+            Directory.CreateDirectory(Path.Combine(Ateges, "vide"));
+            Directory.CreateDirectory(Path.Combine(Home, "vide"));
+            var boxes = new System.Collections.Generic.List<string>();
+            Func<Form, DialogResult?> answer = null;
+            answer = f =>
             {
                 if (f.GetType().Name != "MessageBoxForm") return null;
-                AnswerWhenAsked(g => g.GetType().Name == "MessageBoxForm" ? DialogResult.OK : (DialogResult?)null);
+                boxes.Add(Field<string>(f, "msgbox_text"));
+                AnswerWhenAsked(answer);
                 return DialogResult.Yes;
-            });
+            };
+            AnswerWhenAsked(answer);
+            Click(c, "BtnSupprAteges");
             Click(c, "BtnSupprCompta");
+            Assert.Equal(new[] { 1.5.ToString("0.##") + " Go sur " + 1.5.ToString("0.##") + " Go ont été supprimés !", "1 / 1 répertoire(s) supprimé(s) !", 0.25 + " Go sur " + 0.25.ToString("0.##") + " Go ont été supprimés !" },
+                new[] { boxes[1], boxes[3], boxes[5] });
+            Assert.Equal(new[] { false, false, true }, new[] { File.Exists(Path.Combine(Ateges, "vieux.log")), Directory.Exists(Path.Combine(Ateges, "vide")), Directory.Exists(Path.Combine(Home, "vide")) });
             Assert.False(File.Exists(Path.Combine(Ateges, "Compta", "ecr2019.dat")));
         }
 

@@ -118,14 +118,17 @@ namespace ParamServiceJaldevik.Tests
         [Fact]
         public void C7_ServerTabGeneratesChecksBacksUpAndSendsTheBase()
         {
-            ConfigServeur c = OpenServeur();
+            ConfigServeur c = OpenServeur(b => b.DossierAteges = Path.Combine(Home, "ancien"));
             Assert.Equal("soc01", Text(c, "T_Codsoc"));
             Assert.Equal("Base arrêtée", Text(c, "L_EtatDb"));
 
-            // Picking the Ateges folder reads the copy folders from the base's parameters.
+            // Picking the Ateges folder reads the copy folders from the base's parameters, into
+            // the row, which the fields show once the binding source has reloaded them from it.
             ShowPage(c, "T_CheminAteges");
             PickFolder(Ateges);
             EditorButton(Field<InputText>(c, "T_CheminAteges"));
+            Assert.Equal(new[] { Ateges, secours, embarquee }, new[] { row.DossierAteges, row.CheminSecours, row.CheminEmbarque });
+            Field<System.Windows.Forms.BindingSource>(c, "srcAteges").ResetCurrentItem();
             Assert.Equal(new[] { Ateges, secours, embarquee }, new[] { Text(c, "T_CheminAteges"), Text(c, "T_ParamSec"), Text(c, "T_ParamEmb") });
 
             Run(c, "Btn_GenSec");
@@ -146,6 +149,8 @@ namespace ParamServiceJaldevik.Tests
             Run(c, "Btn_GenZip");
             Assert.StartsWith("Fichier gestion.bkp (0Mo) créé le", Text(c, "L_EtatBkp"));
             Assert.StartsWith("Fichier gestion.zip (0Mo) créé le", Text(c, "L_EtatZip"));
+            using (System.IO.Compression.ZipArchive zip = System.IO.Compression.ZipFile.OpenRead(Path.Combine(Home, "bases", "Sauvegarde", "gestion.zip")))
+                Assert.Contains(zip.Entries, z => z.FullName == "SPECIF/menu.p");
 
             ShowPage(c, "T_CheminNAS");
             Click(c, "Btn_CurrUser");

@@ -380,6 +380,7 @@ namespace ParamServiceJaldevik.Ctrl
                         catch (Exception)
                         {
                         }
+                        fi.Refresh();
                         if (!fi.Exists)
                             nSize = nSize + fSize;
                     }
@@ -390,9 +391,10 @@ namespace ParamServiceJaldevik.Ctrl
             // Répertoire Ateges
             List<string> rep = new List<string>();
             // The empty-folder cleanup runs whether or not the file deletion was confirmed.
-            if (File.Exists("Admin/ListRep.cf"))
+            string listRep = Path.Combine(CurrentAteges.DossierAteges, "Admin", "ListRep.cf");
+            if (File.Exists(listRep))
             {
-                foreach (string dir in File.ReadAllLines("Admin/ListRep.cf"))
+                foreach (string dir in File.ReadAllLines(listRep))
                 {
                     // Lines starting with "#" and blank lines are skipped. Names are trimmed and
                     // uppercased so the check ignores case and duplicates.
@@ -408,7 +410,7 @@ namespace ParamServiceJaldevik.Ctrl
             if (!rep.Contains("SPECIF"))
                 rep.Add("SPECIF");
 
-            string[] dirs = Directory.GetDirectories(Environment.CurrentDirectory);
+            string[] dirs = Directory.GetDirectories(CurrentAteges.DossierAteges);
             int nbDirs = 0;
             foreach (string dir in dirs)
             {
@@ -468,6 +470,7 @@ namespace ParamServiceJaldevik.Ctrl
                     catch (Exception)
                     {
                     }
+                    fi.Refresh();
                     if (!fi.Exists)
                         nSize = nSize + fSize;
                 }

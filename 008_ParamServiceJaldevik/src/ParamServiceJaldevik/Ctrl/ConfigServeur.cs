@@ -236,6 +236,7 @@ namespace ParamServiceJaldevik.Ctrl {
 			}
 			if (dialog.ShowDialog() == DialogResult.OK) {
 				this.T_CheminAteges.Text = dialog.SelectedPath;
+				this.cmd.CheminAteges = this.cmdSauv.CheminAteges = dialog.SelectedPath;
 				// Choosing a root folder clears both copy folders first. A parameter that returns
 				// null then leaves its field empty instead of keeping the previous value.
 				this.T_ParamSec.Text = "";
@@ -248,6 +249,11 @@ namespace ParamServiceJaldevik.Ctrl {
 				if (CheminEmb != null) {
 					T_ParamEmb.Text = CheminEmb;
 				}
+				// The row takes the three folders set by code (the copy folders' bindings are not
+				// active before their page is shown): each change reloads every field from the row.
+				this.CurrentBdd.CheminSecours = CheminSec ?? "";
+				this.CurrentBdd.CheminEmbarque = CheminEmb ?? "";
+				this.CurrentBdd.DossierAteges = dialog.SelectedPath;
 			}
 		}
 
