@@ -32,19 +32,20 @@ namespace QuateTia.Tests
         {
             var ds = new dstarif();
             var t = (dstarif.ttTARIFDataTable)ds.Tables["ttTARIF"];
-            var seen = new List<string>();
-            t.ttTARIFRowChanging += (s, e) => seen.Add("Changing");
-            t.ttTARIFRowChanged += (s, e) => seen.Add("Changed");
-            t.ttTARIFRowDeleting += (s, e) => seen.Add("Deleting");
-            t.ttTARIFRowDeleted += (s, e) => { seen.Add("Deleted"); Assert.Same(t, s); };
-
             var row = t.NewttTARIFRow();
+            var seen = new List<string>();
+            Func<string, dstarif.ttTARIFRowChangeEventHandler> on = name => (s, e) => { Assert.Same(t, s); Assert.Same(row, e.Row); seen.Add(name + " " + e.Action); };
+            t.ttTARIFRowChanging += on("Changing");
+            t.ttTARIFRowChanged += on("Changed");
+            t.ttTARIFRowDeleting += on("Deleting");
+            t.ttTARIFRowDeleted += on("Deleted");
+
             row.CLE = "P001";
             t.Rows.Add(row);
             row["COEFF"] = 2m;
             t.RemovettTARIFRow(row);
 
-            Assert.Equal(new[] { "Changing", "Changed", "Changing", "Changed", "Deleting", "Deleted" }, seen);
+            Assert.Equal(new[] { "Changing Add", "Changed Add", "Changing Change", "Changed Change", "Deleting Delete", "Deleted Delete" }, seen);
         }
 
         [Fact]

@@ -135,7 +135,9 @@ namespace QuateTia.Achat {
         }
 
         public class _ttTARIF_ACHATRowChangeEvent : EventArgs {
-            public _ttTARIF_ACHATRowChangeEvent(_ttTARIF_ACHATRow row, DataRowAction action) { }
+            public _ttTARIF_ACHATRowChangeEvent(_ttTARIF_ACHATRow row, DataRowAction action) { Row = row; Action = action; }
+            public _ttTARIF_ACHATRow Row { get; }
+            public DataRowAction Action { get; }
         }
 
         public delegate void _ttTARIF_ACHATRowChangeEventHandler(object sender, _ttTARIF_ACHATRowChangeEvent e);

@@ -138,7 +138,9 @@ namespace QuateTia.Vente {
         }
 
         public class ttTARIFRowChangeEvent : EventArgs {
-            public ttTARIFRowChangeEvent(ttTARIFRow row, DataRowAction action) { }
+            public ttTARIFRowChangeEvent(ttTARIFRow row, DataRowAction action) { Row = row; Action = action; }
+            public ttTARIFRow Row { get; }
+            public DataRowAction Action { get; }
         }
 
         public delegate void ttTARIFRowChangeEventHandler(object sender, ttTARIFRowChangeEvent e);

@@ -37,7 +37,9 @@ namespace QuateTia.Fichiers.Communs {
         }
 
         public class ttEnvironnementRowChangeEvent : EventArgs {
-            public ttEnvironnementRowChangeEvent(ttEnvironnementRow row, DataRowAction action) { }
+            public ttEnvironnementRowChangeEvent(ttEnvironnementRow row, DataRowAction action) { Row = row; Action = action; }
+            public ttEnvironnementRow Row { get; }
+            public DataRowAction Action { get; }
         }
 
         public delegate void ttEnvironnementRowChangeEventHandler(object sender, ttEnvironnementRowChangeEvent e);

@@ -43,7 +43,9 @@ namespace QuateTia.Fichiers.Produits {
         }
 
         public class ttDECDESDesRowChangeEvent : EventArgs {
-            public ttDECDESDesRowChangeEvent(ttDECDESDesRow row, DataRowAction action) { }
+            public ttDECDESDesRowChangeEvent(ttDECDESDesRow row, DataRowAction action) { Row = row; Action = action; }
+            public ttDECDESDesRow Row { get; }
+            public DataRowAction Action { get; }
         }
 
         public delegate void ttDECDESDesRowChangeEventHandler(object sender, ttDECDESDesRowChangeEvent e);
@@ -158,7 +160,9 @@ namespace QuateTia.Fichiers.Produits {
         }
 
         public class ttDECDESGenRowChangeEvent : EventArgs {
-            public ttDECDESGenRowChangeEvent(ttDECDESGenRow row, DataRowAction action) { }
+            public ttDECDESGenRowChangeEvent(ttDECDESGenRow row, DataRowAction action) { Row = row; Action = action; }
+            public ttDECDESGenRow Row { get; }
+            public DataRowAction Action { get; }
         }
 
         public delegate void ttDECDESGenRowChangeEventHandler(object sender, ttDECDESGenRowChangeEvent e);
