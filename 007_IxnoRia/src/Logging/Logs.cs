@@ -82,7 +82,7 @@ namespace IxnoRia.Logging
         /// <param name="s"></param>
         public void ecrit(int level, string s)
         {
-            ecritlog(level, LOGGING_TYPE, s);
+            ecritlog(level, LoggingType, s);
         }
 
         /// <summary>
