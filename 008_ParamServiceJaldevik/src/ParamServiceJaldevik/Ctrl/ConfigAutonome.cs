@@ -122,8 +122,9 @@ namespace ParamServiceJaldevik.Ctrl {
       } else {
         Image ImgSign;
         byte[] ImageBytes = Convert.FromBase64String(Retour);
-        using(MemoryStream Mem = new MemoryStream(ImageBytes)) {
-          ImgSign = Image.FromStream(Mem);
+        using(MemoryStream Mem = new MemoryStream(ImageBytes))
+        using(Image ImgTmp = Image.FromStream(Mem)) {
+          ImgSign = new Bitmap(ImgTmp);
         }
         PB_Sign.Image = ImgSign;
       }
