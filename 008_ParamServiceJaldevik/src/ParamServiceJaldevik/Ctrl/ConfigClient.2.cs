@@ -447,8 +447,9 @@ namespace ParamServiceJaldevik.Ctrl
             Logs.ecritlog(3, String.Format("Arrêt base déportée {0} - Thread {1}", itc.CheminBase, Thread.CurrentThread.ManagedThreadId));
             ((FenetreBase) Fenetre).SetProgbarLibelle("Arrêt de la base déportée");
             ((FenetreBase) Fenetre).AfficheProgbar();
-            BtnStopSrv.Enabled = false;
+            this.Invoke(new Action(() => BtnStopSrv.Enabled = false));
             CurrentCmd.stopDB();
+            this.Invoke(new Action(() => BtnStopSrv.Enabled = CurrentCmd.StatusBDD == OpenedgeCmd.BDD_Multi));
             ((FenetreBase) Fenetre).CacheProgbar();
         }
 
@@ -462,8 +463,9 @@ namespace ParamServiceJaldevik.Ctrl
             Logs.ecritlog(3, String.Format("Démarrage base déportée {0} - Thread {1}", itc.CheminBase, Thread.CurrentThread.ManagedThreadId));
             ((FenetreBase) Fenetre).SetProgbarLibelle("Démarrage de la base déportée");
             ((FenetreBase) Fenetre).AfficheProgbar();
-            BtnStartSrv.Enabled = false;
+            this.Invoke(new Action(() => BtnStartSrv.Enabled = false));
             CurrentCmd.startDB(itc.PortBaseDep);
+            this.Invoke(new Action(() => BtnStartSrv.Enabled = CurrentCmd.StatusBDD == OpenedgeCmd.BDD_Stop));
             ((FenetreBase) Fenetre).CacheProgbar();
         }
 
