@@ -107,11 +107,11 @@ namespace ParamServiceJaldevik.Ctrl
                 // The password is stored only once the copy and delete both succeeded.
                 CurrentBdd.MdpNASSauv = IxnoRia.Outils.Security.Encrypt(pPass, IxnoRia.Fct.OpenedgeCmd.KeySHA);
 
-                L_EtatNAS.Text = "Connexion réussie, pensez à enregistrer vos modifications !";
+                L_EtatNAS.Invoke((MethodInvoker)(() => L_EtatNAS.Text = "Connexion réussie, pensez à enregistrer vos modifications !"));
             }
             catch (Exception excep)
             {
-                L_EtatNAS.Text = "Test non concluant : " + excep.Message;
+                L_EtatNAS.Invoke((MethodInvoker)(() => L_EtatNAS.Text = "Test non concluant : " + excep.Message));
                 IxnoRia.Logging.Logs.ecritlog(1, String.Format("Test non concluant : {0}", excep));
             }
             Fenetre.CacheProgbar();
@@ -145,7 +145,7 @@ namespace ParamServiceJaldevik.Ctrl
             }
             catch (Exception excep)
             {
-                L_EtatS3.Text = "Echec de l'envoi : " + excep.Message;
+                L_EtatS3.Invoke((MethodInvoker)(() => L_EtatS3.Text = "Echec de l'envoi : " + excep.Message));
                 IxnoRia.Logging.Logs.ecritlog(1, cmdSauv.TypeCmd, string.Format("Echec de l'envoi : {0}", excep));
             }
 
@@ -177,11 +177,11 @@ namespace ParamServiceJaldevik.Ctrl
                 // The secret key is stored only after both the upload and the delete succeeded.
                 CurrentBdd.SecretKeyS3 = IxnoRia.Outils.Security.Encrypt(T_SecretKeyS3.Text, IxnoRia.Fct.OpenedgeCmd.KeySHA);
 
-                L_EtatS3.Text = "Connexion réussie, pensez à enregistrer vos modifications !";
+                L_EtatS3.Invoke((MethodInvoker)(() => L_EtatS3.Text = "Connexion réussie, pensez à enregistrer vos modifications !"));
             }
             catch (Exception excep)
             {
-                L_EtatS3.Text = "Test non concluant : " + excep.Message;
+                L_EtatS3.Invoke((MethodInvoker)(() => L_EtatS3.Text = "Test non concluant : " + excep.Message));
                 IxnoRia.Logging.Logs.ecritlog(1, String.Format("Test non concluant : {0}", excep));
             }
             Fenetre.CacheProgbar();
