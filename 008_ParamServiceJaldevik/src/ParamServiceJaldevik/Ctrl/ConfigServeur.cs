@@ -306,7 +306,8 @@ namespace ParamServiceJaldevik.Ctrl {
 		/// points to the logs. Labels are refreshed before the progress bar is hidden.
 		/// </summary>
 		private void thGenSecours() {
-			cmd.CreationSecours(this.T_ParamSec.Text);
+			string cheminSec = (string)this.Invoke((Func<string>)(() => this.T_ParamSec.Text));
+			cmd.CreationSecours(cheminSec);
 			if (cmd.ExitCode != 0) {
 				if (cmd.ExitMessage != "") {
 					MsgBox.Erreur("Erreur", cmd.ExitMessage);
@@ -314,12 +315,15 @@ namespace ParamServiceJaldevik.Ctrl {
 					MsgBox.Erreur("Erreur", "Une erreur inconnue s'est produite lors de la génération, l'erreur exacte est visible dans les logs");
 				}
 			}
-			VerifBDD();
+			this.Invoke((Action)VerifBDD);
 			base.Fenetre.CacheProgbar();
 		}
 
 		private void thGenEmbarque() {
-			cmd.CreationEmbarquee(this.T_ParamEmb.Text, (int)N_NbMoisHisto.Value);
+			string cheminEmb = null;
+			int nbMois = 0;
+			this.Invoke((Action)(() => { cheminEmb = this.T_ParamEmb.Text; nbMois = (int)N_NbMoisHisto.Value; }));
+			cmd.CreationEmbarquee(cheminEmb, nbMois);
 			if (cmd.ExitCode != 0) {
 				if (cmd.ExitMessage != "") {
 					MsgBox.Erreur("Erreur", cmd.ExitMessage);
@@ -327,7 +331,7 @@ namespace ParamServiceJaldevik.Ctrl {
 					MsgBox.Erreur("Erreur", "Une erreur inconnue s'est produite lors de la génération, l'erreur exacte est visible dans les logs");
 				}
 			}
-			VerifBDD();
+			this.Invoke((Action)VerifBDD);
 			base.Fenetre.CacheProgbar();
 		}
 
@@ -557,7 +561,7 @@ namespace ParamServiceJaldevik.Ctrl {
 			// Uses cmdSauv and passes the row's two flags as stored. The labels are refreshed
 			// afterwards so the new .bkp file appears.
 			this.cmdSauv.Sauvegarde(CurrentBdd.SauvSpecif, CurrentBdd.SauvProperties);
-			VerifBDD();
+			this.Invoke((Action)VerifBDD);
 			base.Fenetre.CacheProgbar();
 		}
 
@@ -573,7 +577,7 @@ namespace ParamServiceJaldevik.Ctrl {
 			// The zip file name follows the database file name, like the .bkp file checked in
 			// VerifBDD.
 			this.cmdSauv.ZipSauvegarde();
-			VerifBDD();
+			this.Invoke((Action)VerifBDD);
 			base.Fenetre.CacheProgbar();
 		}
 
