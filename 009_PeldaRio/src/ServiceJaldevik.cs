@@ -1103,7 +1103,7 @@ namespace PeldaRio
                     p = param.IndexOf("parity=") + 7;
                     parity = param.Substring(p, param.IndexOf(" ", p) - p).Trim();
                     p = param.IndexOf("data=") + 5;
-                    data = param.Substring(p, param.IndexOf(" ", p) - p).Trim();
+                    data = param.Substring(p, (param.IndexOf(" ", p) < 0 ? param.Length : param.IndexOf(" ", p)) - p).Trim();
                     p = param.IndexOf("stop=") + 5;
                     stop = param.Substring(p, param.Length - p).Trim();
                     if (cmd.Split('|').Length > 1)
@@ -1244,7 +1244,7 @@ namespace PeldaRio
                 p = param.IndexOf("parity=") + 7;
                 parity = param.Substring(p, param.IndexOf(" ", p) - p).Trim();
                 p = param.IndexOf("data=") + 5;
-                data = param.Substring(p, param.IndexOf(" ", p) - p).Trim();
+                data = param.Substring(p, (param.IndexOf(" ", p) < 0 ? param.Length : param.IndexOf(" ", p)) - p).Trim();
                 p = param.IndexOf("stop=") + 5;
                 stop = param.Substring(p, param.Length - p).Trim();
             }
@@ -1340,7 +1340,7 @@ namespace PeldaRio
                 p = param.IndexOf("parity=") + 7;
                 parity = param.Substring(p, param.IndexOf(" ", p) - p).Trim();
                 p = param.IndexOf("data=") + 5;
-                data = param.Substring(p, param.IndexOf(" ", p) - p).Trim();
+                data = param.Substring(p, (param.IndexOf(" ", p) < 0 ? param.Length : param.IndexOf(" ", p)) - p).Trim();
                 p = param.IndexOf("stop=") + 5;
                 stop = param.Substring(p, param.Length - p).Trim();
             }

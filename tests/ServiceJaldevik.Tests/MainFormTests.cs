@@ -117,13 +117,13 @@ namespace ServiceJaldevik.Tests
         }
 
         [Fact]
-        public void AnalyseParamShowsTheErrorOfAValueEndingTheTextOtherThanStop()
+        public void AnalyseParamReadsTheDataEndingTheTextWithoutStop()
         {
             using (var p = new PortCom())
             {
-                Assert.NotNull(Dialog(() => p.Param = "COM3: baud=9600 parity=n data=8"));
+                Assert.Null(Dialog(() => p.Param = "COM3: baud=9600 parity=n data=8"));
                 Call(p, "B_OKClick", null, EventArgs.Empty);
-                Assert.Equal("COM3: baud=9600 parity=n", p.Param);
+                Assert.Equal("COM3: baud=9600 parity=n data=8", p.Param);
             }
         }
 
@@ -177,6 +177,10 @@ namespace ServiceJaldevik.Tests
                 Get<TextBox>(f, "T_Tiroir").Text = Path.Combine(dev.Dir, "COM4") + ": baud=9600 parity=n data=8 stop=1";
                 Call(f, "B_TestCaisseClick", null, EventArgs.Empty);
                 ServiceHost.Wait(() => peer.Contains("TIROIR ouvert"), "drawer opened");
+                // As PortCom composes it when no stop bit is chosen: the data value ends the text.
+                Get<TextBox>(f, "T_Tiroir").Text = Path.Combine(dev.Dir, "COM4") + ": baud=9600 parity=n data=8";
+                Call(f, "B_TestCaisseClick", null, EventArgs.Empty);
+                ServiceHost.Wait(() => peer.FindAll(x => x == "TIROIR ouvert").Count == 2, "drawer opened again");
             }
         }
 

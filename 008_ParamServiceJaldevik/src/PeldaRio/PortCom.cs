@@ -86,7 +86,8 @@ namespace PeldaRio
           try
           {
               idx = param.IndexOf("data=") + 5;
-              strData = param.Substring(idx, param.IndexOf(" ", idx) - idx).Trim();
+              int end = param.IndexOf(" ", idx);
+              strData = param.Substring(idx, (end < 0 ? param.Length : end) - idx).Trim();
           }
           catch (Exception ex) { MessageBox.Show(ex.Message); };
 
@@ -94,7 +95,7 @@ namespace PeldaRio
           {
               idx = param.IndexOf("stop=") + 5;
               // Stop is read to the end of the text, so it must stay the last key; the other keys
-              // end at the next space.
+              // end at the next space, data also at the end of the text when no stop is chosen.
               strStop = param.Substring(idx, param.Length-idx).Trim();
           }
           catch (Exception ex) { MessageBox.Show(ex.Message); };
