@@ -87,8 +87,8 @@ namespace ParamServiceJaldevik.Ctrl {
         MsgBox.Affiche("Pare-Feu", "Pare-feu désactivé - Ouverture de port non nécessaire");
         return;
       }
-      NetFwTypeLib.INetFwAuthorizedApplications aaa = icFwMgr.LocalPolicy.CurrentProfile.AuthorizedApplications;
-      System.Collections.IEnumerator Ie = aaa.GetEnumerator();
+      NetFwTypeLib.INetFwAuthorizedApplications applications = icFwMgr.LocalPolicy.CurrentProfile.AuthorizedApplications;
+      System.Collections.IEnumerator Ie = applications.GetEnumerator();
       while(Ie.MoveNext()) {
         // The match is on the exact path text, case included. An entry written another way is not
         // recognised, and a second one gets added.
@@ -102,7 +102,7 @@ namespace ParamServiceJaldevik.Ctrl {
       par.Name = "Service Jaldevik";
       par.ProcessImageFileName = installPath;
       par.Enabled = true;
-      aaa.Add(par);
+      applications.Add(par);
 
       MsgBox.Affiche("Pare-Feu", "Le service Jaldevik est maintenant autorisé dans le pare-feu Windows");
     }

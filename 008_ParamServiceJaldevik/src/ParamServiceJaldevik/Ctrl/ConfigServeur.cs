@@ -210,9 +210,9 @@ namespace ParamServiceJaldevik.Ctrl {
 			L_EtatDb.Text = cmd.LibelleStatusBDD;
 			// The company code is read on a worker thread, and safeSetCodsoc hands the result back
 			// to the UI thread.
-			Thread T_Codsoc = new Thread(this.thGetCodsoc);
-			T_Codsoc.SetApartmentState(ApartmentState.MTA);
-			T_Codsoc.Start();
+			Thread thCodsoc = new Thread(this.thGetCodsoc);
+			thCodsoc.SetApartmentState(ApartmentState.MTA);
+			thCodsoc.Start();
 			// Refreshes the labels now instead of waiting for the next timer tick.
 			VerifBDD();
 		}
@@ -296,9 +296,9 @@ namespace ParamServiceJaldevik.Ctrl {
 			}
 			base.Fenetre.SetProgbarLibelle("Génération de la base de secours");
 			base.Fenetre.AfficheProgbar();
-			Thread thGenSours = new System.Threading.Thread(this.thGenSecours);
-			thGenSours.SetApartmentState(ApartmentState.MTA);
-			thGenSours.Start();
+			Thread thSecours = new System.Threading.Thread(this.thGenSecours);
+			thSecours.SetApartmentState(ApartmentState.MTA);
+			thSecours.Start();
 		}
 
 		/// <summary>
