@@ -71,7 +71,7 @@ namespace ParamServiceJaldevik.Tests
         }
 
         [Fact]
-        public void C9_OutilsTabShowsTheRowAndTestsTerminalDrawerDisplayAndPad()
+        public void OutilsTabShowsTheRowAndTestsTerminalDrawerDisplayAndPad()
         {
             ConfigAutonome c = OpenAuto();
             Assert.Equal(new object[] { 20999, "COM4: baud=9600 parity=n data=8 stop=1", "COM3: baud=9600 parity=n data=8 stop=1", "COM5: baud=9600 parity=n data=8 stop=1" },

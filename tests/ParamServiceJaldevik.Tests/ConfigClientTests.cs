@@ -101,7 +101,7 @@ namespace ParamServiceJaldevik.Tests
         private static string Text(ConfigClient c, string name) { return Field<Control>(c, name).Text; }
 
         [Fact]
-        public void C8_AtegesTabShowsVersionInstallsStartsAndUpdatesTheRemoteBase()
+        public void AtegesTabShowsVersionInstallsStartsAndUpdatesTheRemoteBase()
         {
             ConfigClient c = OpenClient();
             Assert.Equal(new[] { "1.4.2", "Production" }, new[] { Text(c, "L_VersionActuelle"), Text(c, "L_BrancheActuelle") });

@@ -116,7 +116,7 @@ namespace ParamServiceJaldevik.Tests
         private static string Text(ConfigServeur c, string name) { return Field<Control>(c, name).Text; }
 
         [Fact]
-        public void C7_ServerTabGeneratesChecksBacksUpAndSendsTheBase()
+        public void ServerTabGeneratesChecksBacksUpAndSendsTheBase()
         {
             ConfigServeur c = OpenServeur(b => b.DossierAteges = Path.Combine(Home, "ancien"));
             Assert.Equal("soc01", Text(c, "T_Codsoc"));

@@ -20,7 +20,7 @@ namespace ParamServiceJaldevik.Tests
         private bool Busy() { return Field<Panneau>("ProgBar").Visible; }
 
         [Fact]
-        public void C2_FirstOpenScansConmgrDatabasesIntoSavedRowsAndTabs_RescanUpdatesThem()
+        public void FirstOpenScansConmgrDatabasesIntoSavedRowsAndTabs_RescanUpdatesThem()
         {
             WriteConmgr("prod", "/data/prod", "l'atelier", "/data/atelier");
             Open();
@@ -42,7 +42,7 @@ namespace ParamServiceJaldevik.Tests
         }
 
         [Fact]
-        public void C3_AtegesImportReadsMajappliAndItcFilesIntoSavedRowsAndATabShownWithoutError_C4_ClosingItKeepsTheOtherFolders()
+        public void AtegesImportReadsMajappliAndItcFilesIntoSavedRowsAndATabShownWithoutError_ClosingItKeepsTheOtherFolders()
         {
             StoreConfig(ds =>
             {
@@ -100,7 +100,7 @@ namespace ParamServiceJaldevik.Tests
         }
 
         [Fact]
-        public void C3_ItcWhoseFirstLineIsNotANumberStopsTheImportBeforeAnythingIsSaved()
+        public void ItcWhoseFirstLineIsNotANumberStopsTheImportBeforeAnythingIsSaved()
         {
             StoreConfig(ds => AddBdd(ds, "prod", Dlc));
             string folder = Path.Combine(Home, "Ateges");
@@ -114,7 +114,7 @@ namespace ParamServiceJaldevik.Tests
         }
 
         [Fact]
-        public void C4_ClosedTabRowGoesOnEnregistrerWithTheConfirmation_ReopenShowsTheSavedTabs()
+        public void ClosedTabRowGoesOnEnregistrerWithTheConfirmation_ReopenShowsTheSavedTabs()
         {
             DsAteges.ttBDDRow prod = null, test = null;
             StoreConfig(ds => { prod = AddBdd(ds, "prod", Dlc); test = AddBdd(ds, "test", Dlc); });
@@ -137,7 +137,7 @@ namespace ParamServiceJaldevik.Tests
         }
 
         [Fact]
-        public void C5_NoServiceManagerHere_ServiceReadsNotInstalledAndOnlyInstallIsOffered()
+        public void NoServiceManagerHere_ServiceReadsNotInstalledAndOnlyInstallIsOffered()
         {
             StoreConfig(ds => AddBdd(ds, "prod", Dlc));
             Open();
@@ -152,7 +152,7 @@ namespace ParamServiceJaldevik.Tests
     
         /// <summary>Needs the FTP and licence-site stand-ins running, named by /etc/hosts (see README).</summary>
         [Fact]
-        public void C6_FtpAndLicenceSiteLightsTakeTheColourOfTheStandInsAnswers()
+        public void FtpAndLicenceSiteLightsTakeTheColourOfTheStandInsAnswers()
         {
             StoreConfig(ds => AddBdd(ds, "prod", Dlc));
             Open();

@@ -12,7 +12,7 @@ namespace ParamServiceJaldevik.Tests
     public class FormConfigTests : FormConfigHarness
     {
         [Fact]
-        public void C1_OpenShowsStoredConfigurationIpSerialLogLevelServiceStateAndVersion()
+        public void OpenShowsStoredConfigurationIpSerialLogLevelServiceStateAndVersion()
         {
             DsAteges.ttBDDRow bdd = null;
             StoreConfig(ds => { ds.ttOutils.First().LogLevel = 3; bdd = AddBdd(ds, "prod", Dlc); });
