@@ -124,7 +124,7 @@ namespace ParamServiceJaldevik
         private void thAnalyseConfig()
         {
 
-            Logs.ecritlog(3, "Analyse de l'installation OpenEdge");
+            Logs.ecritlog(Logs.DEBUG, "Analyse de l'installation OpenEdge");
             AfficheProgbar();
             SetProgbarLibelle("Analyse de l'installation.");
             foreach (string dlc in DLC)
@@ -132,7 +132,7 @@ namespace ParamServiceJaldevik
                 string FichierConnexion = Path.Combine(dlc, @"properties\conmgr.properties");
                 if(File.Exists(FichierConnexion))
                 {
-                    Logs.ecritlog(3, "Analyse du fichier : " + FichierConnexion);
+                    Logs.ecritlog(Logs.DEBUG, "Analyse du fichier : " + FichierConnexion);
                     // Section names come back as one comma-separated string. Empty entries left by
                     // the split are skipped below.
                     string[] sections = Win32.GetPrivateProfileSectionNames(FichierConnexion).Split(new char[] { ',' });
@@ -144,7 +144,7 @@ namespace ParamServiceJaldevik
                         {
                             // Enregistrer la base
                             string nom = Win32.GetPrivateProfileString(FichierConnexion, section, "displayname");
-                            Logs.ecritlog(3, "Base de donnée trouvée : " + nom);
+                            Logs.ecritlog(Logs.DEBUG, "Base de donnée trouvée : " + nom);
                             // The row key is display name plus OpenEdge folder, so a rescan
                             // updates existing rows instead of adding duplicates.
                             DsAteges.ttBDDRow[] bddRows = (DsAteges.ttBDDRow[])dsAteges.ttBDD.Select("Nom = '" + nom.Replace("'", "''") + "' AND DossierOE = '" + dlc.Replace("'", "''") + "'");
@@ -155,7 +155,7 @@ namespace ParamServiceJaldevik
                                 bdd.Nom = nom;
                                 bdd.DossierOE = dlc;
                                 dsAteges.ttBDD.AddttBDDRow(bdd);
-                                Logs.ecritlog(3, "Base de données ajoutée : " + nom);
+                                Logs.ecritlog(Logs.DEBUG, "Base de données ajoutée : " + nom);
                             }
                             else
                                 bdd = bddRows[0];
@@ -164,7 +164,7 @@ namespace ParamServiceJaldevik
                             // C:\bases\prod.db.
                             bdd.CheminDb = Win32.GetPrivateProfileString(FichierConnexion, section, "databasename");
                             bdd.CheminDb += ".db";
-                            Logs.ecritlog(3, "Chemin vers la base : " + bdd.CheminDb);
+                            Logs.ecritlog(Logs.DEBUG, "Chemin vers la base : " + bdd.CheminDb);
                         }
                     }
                 }
@@ -191,7 +191,7 @@ namespace ParamServiceJaldevik
             
             Logs.LOGGING_LEVEL = ((DsAteges.ttOutilsRow)((DataRowView)SrcGen.Current).Row).LogLevel;
             
-            Logs.ecritlog(2, $"Chargement des paramètres : {dsAteges.ttBDD.Count} bases de données et {dsAteges.ttAteges.Count} logiciels");
+            Logs.ecritlog(Logs.LOG_BASIC, $"Chargement des paramètres : {dsAteges.ttBDD.Count} bases de données et {dsAteges.ttAteges.Count} logiciels");
         }
 
         /// <summary>
@@ -522,7 +522,7 @@ namespace ParamServiceJaldevik
 
                 // Only top-level files are copied; subfolders are not.
                 string[] Crea = Directory.GetFiles(Environment.CurrentDirectory);
-                Logs.ecritlog(2, "Copie des fichiers depuis " + Environment.CurrentDirectory + " vers " + dossier);
+                Logs.ecritlog(Logs.LOG_BASIC, "Copie des fichiers depuis " + Environment.CurrentDirectory + " vers " + dossier);
                 foreach (string fichier in Crea)
                 {
                     FileInfo fte = new FileInfo(fichier);
@@ -547,7 +547,7 @@ namespace ParamServiceJaldevik
             info.FileName = InstallUtil;
             // The path is quoted so an install folder containing spaces stays a single argument.
             info.Arguments = "\"" + Bin + "\"";
-            Logs.ecritlog(2, "Lancement de la commande : " + InstallUtil + " " + Bin);
+            Logs.ecritlog(Logs.LOG_BASIC, "Lancement de la commande : " + InstallUtil + " " + Bin);
             proc.Start();
             // This blocks the worker thread, not the UI. The exit code is not read.
             proc.WaitForExit();
@@ -813,7 +813,7 @@ namespace ParamServiceJaldevik
             if (!Directory.Exists(FolderAteges))
                 return;
             DirectoryInfo di = new DirectoryInfo(FolderAteges);
-            Logs.ecritlog(2, "Chemin à analyser : " + FolderAteges);
+            Logs.ecritlog(Logs.LOG_BASIC, "Chemin à analyser : " + FolderAteges);
             // Single quotes are doubled to fit the DataTable filter syntax.
             DsAteges.ttAtegesRow[] Ateges = (DsAteges.ttAtegesRow[])dsAteges.ttAteges.Select("Nom = '" + di.Name.Replace("'", "''") + "' AND DossierAteges = '" + FolderAteges.Replace("'", "''") + "'");
             DsAteges.ttAtegesRow ate;
@@ -861,7 +861,7 @@ namespace ParamServiceJaldevik
             {
                 // "Compta.itc" gives "Compta".
                 string Nom = file.Name.Replace(file.Extension, "");
-                Logs.ecritlog(2, $"ITC trouvé : {file}");
+                Logs.ecritlog(Logs.LOG_BASIC, $"ITC trouvé : {file}");
 
                 DsAteges.ttItcRow[] ItcRow = (DsAteges.ttItcRow[])dsAteges.ttItc.Select($"IdAteges = {ate.Id} AND Nom = '{Nom.Replace("'", "''")}'");
                 DsAteges.ttItcRow Itc;
@@ -887,7 +887,7 @@ namespace ParamServiceJaldevik
                     if (majappli.Length > 3)
                         Itc.CheminBase = majappli[3];
                     dsAteges.ttItc.AddttItcRow(Itc);
-                    Logs.ecritlog(2, "Client ajouté : " + Nom);
+                    Logs.ecritlog(Logs.LOG_BASIC, "Client ajouté : " + Nom);
                 }
             }
 

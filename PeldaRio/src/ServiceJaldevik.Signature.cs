@@ -16,7 +16,7 @@ namespace PeldaRio
             {
                 SigCtl sigCtl = new SigCtl();
                 DynamicCaptureResult res = new DynamicCapture().Capture(sigCtl, qui, quoi, null, null);
-                Logs.ecritlog(2, "Signature " + qui + " / " + quoi + " : " + res);
+                Logs.ecritlog(Logs.LOG_BASIC, "Signature " + qui + " / " + quoi + " : " + res);
                 if (res != DynamicCaptureResult.DynCaptOK)
                 {
                     return "NON:" + res;

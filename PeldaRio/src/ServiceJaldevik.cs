@@ -112,7 +112,7 @@ namespace PeldaRio
             wcli.Disconnect += new WebSocket.StringEventHandler(Wcli_Disconnect);
             AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(CurrentDomain_UnhandledException);
             System.Windows.Forms.Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
-            Logs.ecritlog(0, string.Format("Service Jaldevik Version {0}",Version));
+            Logs.ecritlog(Logs.LOG_NONE, string.Format("Service Jaldevik Version {0}",Version));
             Logs.ecritlog(Logs.DEBUG, "Current User : "+WindowsIdentity.GetCurrent().Name);
             Logs.ecritlog(Logs.DEBUG, RuntimeInformation.FrameworkDescription ?? "");
             appdir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
@@ -201,13 +201,13 @@ namespace PeldaRio
 
         protected override void OnStart(string[] args)
         {
-            Logs.ecritlog(2,"Imprimantes dispo:");
+            Logs.ecritlog(Logs.LOG_BASIC,"Imprimantes dispo:");
             foreach (string sPrinter in PrinterSettings.InstalledPrinters)
             {
-                Logs.ecritlog(2, sPrinter);
+                Logs.ecritlog(Logs.LOG_BASIC, sPrinter);
             }
             wcli.start();
-            Logs.ecritlog(2,"Connexion à la websocket initialisée");
+            Logs.ecritlog(Logs.LOG_BASIC,"Connexion à la websocket initialisée");
             int PortService;
             dsAteges = Params.GetConfig();
             Outils = dsAteges.ttOutils.First();
@@ -216,13 +216,13 @@ namespace PeldaRio
             {
                 Logs.LOGGING_LEVEL = Outils.LogLevel;
             }
-            Logs.ecritlog(0, String.Format("Démarrage du service sur le port : {0}", PortService));
+            Logs.ecritlog(Logs.LOG_NONE, String.Format("Démarrage du service sur le port : {0}", PortService));
 
             try
             {
                 tcp = new TcpListener(System.Net.IPAddress.Any, PortService);
                 tcp.Start();
-                Logs.ecritlog(0,"Socket TCP lancée");
+                Logs.ecritlog(Logs.LOG_NONE,"Socket TCP lancée");
                 thTcp = new Thread(new ThreadStart(thGereTcp));
                 thTcp.SetApartmentState(ApartmentState.MTA);
                 thTcp.Start();
@@ -249,41 +249,41 @@ namespace PeldaRio
         }
         protected override void OnStop()
         {
-            Logs.ecritlog(2,"Arret du service");
+            Logs.ecritlog(Logs.LOG_BASIC,"Arret du service");
             wcli.stop();
             timerGestion.Stop();
-            Logs.ecritlog(2, "Timer arreté");
+            Logs.ecritlog(Logs.LOG_BASIC, "Timer arreté");
 
             //On attend que thMajService soit terminé
             if(thMajService != null && thMajService.ThreadState != ThreadState.Stopped)
             {
                 if(StopByMaj == false)
                 {
-                    Logs.ecritlog(2, $"Attente du thread thMajService ({thMajService.Name}) / {thMajService.ThreadState}...");
+                    Logs.ecritlog(Logs.LOG_BASIC, $"Attente du thread thMajService ({thMajService.Name}) / {thMajService.ThreadState}...");
                     while (thMajService.ThreadState != ThreadState.Stopped)
                     {
                         Thread.Sleep(1000);
                     }
-                    Logs.ecritlog(2, $"Thread thMajService terminé.");
+                    Logs.ecritlog(Logs.LOG_BASIC, $"Thread thMajService terminé.");
                 }
             }
 
-            Logs.ecritlog(2, $"Vérification des threads en cours");
+            Logs.ecritlog(Logs.LOG_BASIC, $"Vérification des threads en cours");
             // On attend que tous les threads soient arretés
             foreach (var item in Threads.Keys)
             {
                 Thread t = Threads[item];
                 if (t.ThreadState != ThreadState.Stopped)
                 {
-                    Logs.ecritlog(2, $"Attente du thread {item} ({t.Name}) / {t.ThreadState}...");
+                    Logs.ecritlog(Logs.LOG_BASIC, $"Attente du thread {item} ({t.Name}) / {t.ThreadState}...");
                     while (t.ThreadState != ThreadState.Stopped)
                     {
                         Thread.Sleep(1000);
                     }
-                    Logs.ecritlog(2, $"Thread {item} terminé.");
+                    Logs.ecritlog(Logs.LOG_BASIC, $"Thread {item} terminé.");
                 }
             }
-            Logs.ecritlog(2, $"Aucun thread en cours");
+            Logs.ecritlog(Logs.LOG_BASIC, $"Aucun thread en cours");
 
             try
             {
@@ -296,7 +296,7 @@ namespace PeldaRio
         }
         void MajService()
         {
-            Logs.ecritlog(2, "Vérification des mises à jour du service");
+            Logs.ecritlog(Logs.LOG_BASIC, "Vérification des mises à jour du service");
             string path = Params.InstallPath;
             path = Path.Combine(path, "maj");
             try
@@ -597,7 +597,7 @@ namespace PeldaRio
             {
                 if (thMajService != null && thMajService.ThreadState != ThreadState.Stopped)
                 {
-                    Logs.ecritlog(2, string.Format("Vérification de la mise à jour du service annulée, une exécution est déjà en cours ({0}).", thMajService.ThreadState));
+                    Logs.ecritlog(Logs.LOG_BASIC, string.Format("Vérification de la mise à jour du service annulée, une exécution est déjà en cours ({0}).", thMajService.ThreadState));
                 }
                 else
                 {
@@ -641,7 +641,7 @@ namespace PeldaRio
                     if (t == Thread.CurrentThread) return;
                 WaitsFor[Thread.CurrentThread] = Threads[key];
             }
-            Logs.ecritlog(2, "Attente du thread " + key + " (" + Threads[key].Name + ")");
+            Logs.ecritlog(Logs.LOG_BASIC, "Attente du thread " + key + " (" + Threads[key].Name + ")");
             while (Threads[key].ThreadState != ThreadState.Stopped)
             {
                 Thread.Sleep(1000);
@@ -652,7 +652,7 @@ namespace PeldaRio
         {
             DsAteges.ttBDDRow bdd = (DsAteges.ttBDDRow)o;
             WaitForThread($"BDD_{bdd.Id}_thGenereEmbarque");
-            Logs.ecritlog(2,"Génération de la base de secours " + bdd.Nom);            
+            Logs.ecritlog(Logs.LOG_BASIC,"Génération de la base de secours " + bdd.Nom);            
             string keybdd = String.Format($"BDD_{bdd.Id}");
             if (!Commands.ContainsKey(keybdd))
             {
@@ -664,7 +664,7 @@ namespace PeldaRio
         {
             DsAteges.ttBDDRow bdd = (DsAteges.ttBDDRow)o;
             WaitForThread($"BDD_{bdd.Id}_thGenereSecours");
-            Logs.ecritlog(2,"Génération de la base embarquée " + bdd.Nom);            
+            Logs.ecritlog(Logs.LOG_BASIC,"Génération de la base embarquée " + bdd.Nom);            
             string keybdd = String.Format($"BDD_{bdd.Id}");
             if (!Commands.ContainsKey(keybdd))
             {
@@ -676,7 +676,7 @@ namespace PeldaRio
         {
             DsAteges.ttItcRow itc = (DsAteges.ttItcRow)o;
             WaitForThread($"ITC_{itc.Id}_thMajDocs");
-            Logs.ecritlog(2,"Mise à jour des données de la base déportée " + itc.ttAtegesRow.Nom + "/" + itc.Nom + ".");            
+            Logs.ecritlog(Logs.LOG_BASIC,"Mise à jour des données de la base déportée " + itc.ttAtegesRow.Nom + "/" + itc.Nom + ".");            
             string keyitc = String.Format($"ITC_{itc.Id}");
             if (!Commands.ContainsKey(keyitc))
             {
@@ -690,7 +690,7 @@ namespace PeldaRio
         {
             DsAteges.ttItcRow itc = (DsAteges.ttItcRow)o;
             WaitForThread($"ITC_{itc.Id}_thMajData");
-            Logs.ecritlog(2,"Envoi des documents de la base déportée " + itc.ttAtegesRow.Nom + "/" + itc.Nom + ".");            
+            Logs.ecritlog(Logs.LOG_BASIC,"Envoi des documents de la base déportée " + itc.ttAtegesRow.Nom + "/" + itc.Nom + ".");            
             string keyitc = String.Format($"ITC_{itc.Id}");
             if (!Commands.ContainsKey(keyitc))
             {
@@ -725,7 +725,7 @@ namespace PeldaRio
             DsAteges.ttBDDRow bdd = (DsAteges.ttBDDRow)o;
             WaitForThread($"BDD_{bdd.Id}_thNettoyageMouchard");
             WaitForThread($"BDD_{bdd.Id}_thVerifIdx");
-            Logs.ecritlog(2,"Vérification des blocs " + bdd.Nom);            
+            Logs.ecritlog(Logs.LOG_BASIC,"Vérification des blocs " + bdd.Nom);            
             string keybdd = String.Format($"BDD_{bdd.Id}");
             if (!Commands.ContainsKey(keybdd))
             {
@@ -738,7 +738,7 @@ namespace PeldaRio
             DsAteges.ttBDDRow bdd = (DsAteges.ttBDDRow)o;
             WaitForThread($"BDD_{bdd.Id}_thNettoyageMouchard");
             WaitForThread($"BDD_{bdd.Id}_thVerifBlocs");
-            Logs.ecritlog(2,"Vérification des indexes " + bdd.Nom);            
+            Logs.ecritlog(Logs.LOG_BASIC,"Vérification des indexes " + bdd.Nom);            
             string keybdd = String.Format($"BDD_{bdd.Id}");
             if (!Commands.ContainsKey(keybdd))
             {
@@ -751,7 +751,7 @@ namespace PeldaRio
             DsAteges.ttBDDRow bdd = (DsAteges.ttBDDRow)o;
             WaitForThread($"BDD_{bdd.Id}_thVerifIdx");
             WaitForThread($"BDD_{bdd.Id}_thVerifBlocs");
-            Logs.ecritlog(2,"Nettoyage du mouchard " + bdd.Nom);            
+            Logs.ecritlog(Logs.LOG_BASIC,"Nettoyage du mouchard " + bdd.Nom);            
             string keybdd = String.Format($"BDD_{bdd.Id}");
             if (!Commands.ContainsKey(keybdd))
             {
@@ -773,7 +773,7 @@ namespace PeldaRio
             WaitForThread($"BDD_{bdd.Id}_thVerifIdx");
             WaitForThread($"BDD_{bdd.Id}_thVerifBlocs");
             WaitForThread($"BDD_{bdd.Id}_thNettoyageMouchard");
-            Logs.ecritlog(2,"Sauvegarde " + bdd.Nom);            
+            Logs.ecritlog(Logs.LOG_BASIC,"Sauvegarde " + bdd.Nom);            
             string keybdd = String.Format($"BDD_{bdd.Id}");
             if (!Commands.ContainsKey(keybdd))
             {
@@ -783,9 +783,9 @@ namespace PeldaRio
             {
                 TypeCmd = "Sauvegarde"
             };
-            Logs.ecritlog(2, cmd.TypeCmd, "Lancement de la sauvegarde");
+            Logs.ecritlog(Logs.LOG_BASIC, cmd.TypeCmd, "Lancement de la sauvegarde");
             cmd.Sauvegarde(bdd.SauvSpecif, bdd.SauvProperties);
-            Logs.ecritlog(2, cmd.TypeCmd, "Lancement du zip");
+            Logs.ecritlog(Logs.LOG_BASIC, cmd.TypeCmd, "Lancement du zip");
             cmd.ZipSauvegarde();
             string fichier = Path.Combine(cmd.DossierSauvegarde,Path.ChangeExtension(Path.GetFileName(cmd.CheminBDD),".zip"));
             //Envoi du Zip sur le NAS
@@ -801,7 +801,7 @@ namespace PeldaRio
                         pwd = Security.Decrypt(bdd.MdpNASSauv, OpenedgeCmd.KeySHA);
                     }
                 }
-                Logs.ecritlog(2, cmd.TypeCmd, "Envoi de la sauvegarde sur le NAS " + bdd.CheminNASSauv);
+                Logs.ecritlog(Logs.LOG_BASIC, cmd.TypeCmd, "Envoi de la sauvegarde sur le NAS " + bdd.CheminNASSauv);
                 try
                 {
                     if (bdd.CheminNASSauv.StartsWith("\\\\"))
@@ -814,7 +814,7 @@ namespace PeldaRio
                     {
                         NetworkShare.DisconnectFromShare(bdd.CheminNASSauv, true);
                     }
-                    Logs.ecritlog(2, cmd.TypeCmd, "Sauvegarde envoyée sur le NAS");
+                    Logs.ecritlog(Logs.LOG_BASIC, cmd.TypeCmd, "Sauvegarde envoyée sur le NAS");
                 }
                 catch (Exception e)
                 {
@@ -827,13 +827,13 @@ namespace PeldaRio
                 string nomSoc = cmd.getLibelle("DEFAUT", "CODSOCA", "EDITEUR_AIDE", "");
                 if (nomSoc != "")
                 { 
-                    Logs.ecritlog(2, cmd.TypeCmd, "Envoi de la sauvegarde sur le stockage S3 " + bdd.AdresseSauvS3);
+                    Logs.ecritlog(Logs.LOG_BASIC, cmd.TypeCmd, "Envoi de la sauvegarde sur le stockage S3 " + bdd.AdresseSauvS3);
                     try
                     {
                         IxnoRia.S3.S3Client s3 = new IxnoRia.S3.S3Client(bdd.AccessKeyS3,Security.Decrypt(bdd.SecretKeyS3, OpenedgeCmd.KeySHA),bdd.AdresseSauvS3);
                         string dest = bdd.Nom+"/"+Path.GetFileName(fichier);
                         s3.SendFile("soldadex-"+nomSoc,dest,new FileInfo(fichier));
-                        Logs.ecritlog(2, cmd.TypeCmd, "Sauvegarde envoyée sur le stockage S3");
+                        Logs.ecritlog(Logs.LOG_BASIC, cmd.TypeCmd, "Sauvegarde envoyée sur le stockage S3");
                     }
                     catch(Exception e)
                     {
@@ -845,7 +845,7 @@ namespace PeldaRio
         }
         void thGereTcp()
         {
-            Logs.ecritlog(2,"Attente de nouvelles connexions");
+            Logs.ecritlog(Logs.LOG_BASIC,"Attente de nouvelles connexions");
             try
             {
                 while (true)
@@ -870,9 +870,9 @@ namespace PeldaRio
                 ns = cli.GetStream();
                 sr = new StreamReader(ns);
                 sw = new StreamWriter(ns);
-                Logs.ecritlog(2,"Connexion entrante " + ((IPEndPoint)cli.Client.RemoteEndPoint).Address.ToString());
+                Logs.ecritlog(Logs.LOG_BASIC,"Connexion entrante " + ((IPEndPoint)cli.Client.RemoteEndPoint).Address.ToString());
                 String strcmd = sr.ReadLine();
-                Logs.ecritlog(2,"Commande " + strcmd);
+                Logs.ecritlog(Logs.LOG_BASIC,"Commande " + strcmd);
                 if (strcmd == "PUIT") Puit();
                 if (strcmd == "TPE") TPE();
                 if (strcmd == "CONFIG") config();
@@ -882,7 +882,7 @@ namespace PeldaRio
                 sw.Close();
                 sw.Close();
                 ns.Close();
-                Logs.ecritlog(2,"Fin de la connexion");
+                Logs.ecritlog(Logs.LOG_BASIC,"Fin de la connexion");
             }
             catch (Exception e)
             {
@@ -892,7 +892,7 @@ namespace PeldaRio
         void Puit()
         {
             string puit = Outils.Puit;
-            Logs.ecritlog(2,"PUIT - " + puit);
+            Logs.ecritlog(Logs.LOG_BASIC,"PUIT - " + puit);
             if (puit.Substring(0, 3) == "COM")
             {
                 com = new SerialPort();
@@ -944,7 +944,7 @@ namespace PeldaRio
                         IntPtr h = CeCreateFile(
                             f, GENERIC_READ, 0, 0,
                             OPEN_EXISTING, FILE_ATTRIBUTE_NORMAL, 0);
-                        Logs.ecritlog(2, "Fichier " + f + " - " + h.ToString());
+                        Logs.ecritlog(Logs.LOG_BASIC, "Fichier " + f + " - " + h.ToString());
                         if (h.ToInt32() != INVALID_HANDLE_VALUE)
                         {
                             try
@@ -975,7 +975,7 @@ namespace PeldaRio
                                 CeDeleteFile(f);
                                 if (f.IndexOf("puit.txt") > -1)
                                 {
-                                    Logs.ecritlog(2, "Fait fichier " + f.Replace("puit.txt", "SupprSaisie.txt"));
+                                    Logs.ecritlog(Logs.LOG_BASIC, "Fait fichier " + f.Replace("puit.txt", "SupprSaisie.txt"));
                                     try
                                     {
                                         h = CeCreateFile(f.Replace("puit.txt", "SupprSaisie.txt"), GENERIC_WRITE, 0, 0,
@@ -1026,9 +1026,9 @@ namespace PeldaRio
         {
             string TPE = Outils.TPE;
             string sResult = "";
-            Logs.ecritlog(2,"TPE - " + TPE);
+            Logs.ecritlog(Logs.LOG_BASIC,"TPE - " + TPE);
             String Cmd = sr.ReadLine();
-            Logs.ecritlog(2,"Commande: " + Cmd);
+            Logs.ecritlog(Logs.LOG_BASIC,"Commande: " + Cmd);
             if (TPE == "") return;
             sResult = EnvoiTPE(TPE, Cmd);
             sw.WriteLine(sResult);
@@ -1039,7 +1039,7 @@ namespace PeldaRio
             string cfgfile = Path.Combine(appdir, "config.xml");
             if (strcmd == "GET")
             {
-                Logs.ecritlog(2,"Config Lecture");
+                Logs.ecritlog(Logs.LOG_BASIC,"Config Lecture");
                 if (File.Exists(cfgfile))
                 {
                     FileInfo fi = new FileInfo(cfgfile);
@@ -1055,7 +1055,7 @@ namespace PeldaRio
             }
             else
             {
-                Logs.ecritlog(2,"Config Ecriture");
+                Logs.ecritlog(Logs.LOG_BASIC,"Config Ecriture");
                 FileStream fileStreamWriter = File.Create(cfgfile);
                 StreamWriter stmw = new StreamWriter(fileStreamWriter);
                 while (!sr.EndOfStream)
@@ -1094,7 +1094,7 @@ namespace PeldaRio
                 parity = "";
                 res2 = "";
                 cmd = cmd.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
-                Logs.ecritlog(2,cmd + " séparateur: " + CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + " " + CultureInfo.CurrentCulture.TwoLetterISOLanguageName);
+                Logs.ecritlog(Logs.LOG_BASIC,cmd + " séparateur: " + CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + " " + CultureInfo.CurrentCulture.TwoLetterISOLanguageName);
                 try
                 {
                     port = param.Substring(0, param.IndexOf(":")).Trim();
@@ -1135,14 +1135,14 @@ namespace PeldaRio
                     com.Open();
                     com.WriteTimeout = 300;
                     com.ReadTimeout = 200;
-                    Logs.ecritlog(2, "Avant : " + DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture));
+                    Logs.ecritlog(Logs.LOG_BASIC, "Avant : " + DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture));
                     com.Write(ENQ.ToString());
                     char c = (char)com.ReadChar();
                     if (c == ACK)
                     {
                         com.Write(sCmd);
                         c = (char)com.ReadChar();
-                        Logs.ecritlog(2, "Apres : " + DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture));
+                        Logs.ecritlog(Logs.LOG_BASIC, "Apres : " + DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture));
                         if (c == ACK)
                         {
                             com.Write(EOT.ToString());
@@ -1204,7 +1204,7 @@ namespace PeldaRio
                 string res = "";
                 try
                 {
-                    Logs.ecritlog(2, "Process avant : " + param);
+                    Logs.ecritlog(Logs.LOG_BASIC, "Process avant : " + param);
                     Process curproc = new Process
                     {
                         StartInfo = new ProcessStartInfo(Path.Combine(DirOE, @"Progress\bin\prowin32.exe"))
@@ -1219,7 +1219,7 @@ namespace PeldaRio
                     res = srCB.ReadLine();
                     res = srCB.ReadLine();
                     srCB.Close();
-                    Logs.ecritlog(2, res);
+                    Logs.ecritlog(Logs.LOG_BASIC, res);
                 }
                 catch
                 {
@@ -1284,11 +1284,11 @@ namespace PeldaRio
         }
         void Signature()
         {
-            Logs.ecritlog(2, "Signature");
+            Logs.ecritlog(Logs.LOG_BASIC, "Signature");
             string num = sr.ReadLine();
-            Logs.ecritlog(2, "Signature " + num);
+            Logs.ecritlog(Logs.LOG_BASIC, "Signature " + num);
             string text = sr.ReadLine();
-            Logs.ecritlog(2, "Signature " + num + " / " + text);
+            Logs.ecritlog(Logs.LOG_BASIC, "Signature " + num + " / " + text);
             string result = envoiSign(num, text);
             if (result.StartsWith("NON:"))
             {
@@ -1325,7 +1325,7 @@ namespace PeldaRio
 
         public void OuvreTiroir(string param)
         {
-            Logs.ecritlog(2, "Ouverture tiroir port " + param);
+            Logs.ecritlog(Logs.LOG_BASIC, "Ouverture tiroir port " + param);
             int p = 0;
             string port = "";
             string baud = "";
@@ -1388,7 +1388,7 @@ namespace PeldaRio
             Logs.ecritlog(Logs.INFOTECH, String.Format("Thread {0} déjà présent : {1}", key, Threads.ContainsKey(key)));
             if (Threads.ContainsKey(key))
             {
-                Logs.ecritlog(2, String.Format("Génération de la base de secours {0} annulée, une exécution est déjà en cours ({1}).", bdd.Nom, Threads[key].ThreadState));
+                Logs.ecritlog(Logs.LOG_BASIC, String.Format("Génération de la base de secours {0} annulée, une exécution est déjà en cours ({1}).", bdd.Nom, Threads[key].ThreadState));
                 return;
             }
             Logs.ecritlog(Logs.INFOTECH, String.Format("Création et démarrage d'un nouveau Thread " + key));
@@ -1404,7 +1404,7 @@ namespace PeldaRio
             string key = String.Format($"BDD_{bdd.Id}_thGenereEmbarque");
             if (Threads.ContainsKey(key))
             {
-                Logs.ecritlog(2, String.Format("Génération de la base de secours {0} annulée, une exécution est déjà en cours ({1}).", bdd.Nom, Threads[key].ThreadState));
+                Logs.ecritlog(Logs.LOG_BASIC, String.Format("Génération de la base de secours {0} annulée, une exécution est déjà en cours ({1}).", bdd.Nom, Threads[key].ThreadState));
                 return;
             }
             Thread myThread = new Thread(new ParameterizedThreadStart(thGenereEmbarque));
@@ -1419,7 +1419,7 @@ namespace PeldaRio
             string key = String.Format($"BDD_{bdd.Id}_thVerifBlocs");
             if (Threads.ContainsKey(key))
             {
-                Logs.ecritlog(2, String.Format("Vérification des blocs pour la base {0} annulée, une exécution est déjà en cours ({1}).", bdd.Nom, Threads[key].ThreadState));
+                Logs.ecritlog(Logs.LOG_BASIC, String.Format("Vérification des blocs pour la base {0} annulée, une exécution est déjà en cours ({1}).", bdd.Nom, Threads[key].ThreadState));
                 return;
             }
             Thread myThread = new Thread(new ParameterizedThreadStart(thVerifBlocs));
@@ -1434,7 +1434,7 @@ namespace PeldaRio
             string key = String.Format($"BDD_{bdd.Id}_thVerifIdx");
             if (Threads.ContainsKey(key))
             {
-                Logs.ecritlog(2, String.Format("Vérification des index pour la base {0} annulée, une exécution est déjà en cours ( {1} ).", bdd.Nom, Threads[key].ThreadState));
+                Logs.ecritlog(Logs.LOG_BASIC, String.Format("Vérification des index pour la base {0} annulée, une exécution est déjà en cours ( {1} ).", bdd.Nom, Threads[key].ThreadState));
                 return;
             }
             Thread myThread = new Thread(new ParameterizedThreadStart(thVerifIdx));
@@ -1449,7 +1449,7 @@ namespace PeldaRio
             string key = String.Format($"BDD_{bdd.Id}_thNettoyageMouchard");
             if (Threads.ContainsKey(key))
             {
-                Logs.ecritlog(2, String.Format("Nettoyage des mouchards pour la base {0} annulée, une exécution est déjà en cours ( {1} ).",bdd.Nom,Threads[key].ThreadState));
+                Logs.ecritlog(Logs.LOG_BASIC, String.Format("Nettoyage des mouchards pour la base {0} annulée, une exécution est déjà en cours ( {1} ).",bdd.Nom,Threads[key].ThreadState));
                 return;
             }
             Thread myThread = new Thread(new ParameterizedThreadStart(thNettoyageMouchard));
@@ -1464,7 +1464,7 @@ namespace PeldaRio
             string key = String.Format($"BDD_{bdd.Id}_thSauvegardeDB");
             if (Threads.ContainsKey(key))
             {
-                Logs.ecritlog(2, String.Format("Sauvegarde pour la base {0} annulée, une exécution est déjà en cours ( {1} ).", bdd.Nom,Threads[key].ThreadState));
+                Logs.ecritlog(Logs.LOG_BASIC, String.Format("Sauvegarde pour la base {0} annulée, une exécution est déjà en cours ( {1} ).", bdd.Nom,Threads[key].ThreadState));
                 return;
             }
             Thread myThread = new Thread(new ParameterizedThreadStart(thSauvegardeDB));
@@ -1478,7 +1478,7 @@ namespace PeldaRio
             string key = String.Format($"ATEGES_{ateges.Id}_thMajJaldevik");
             if (Threads.ContainsKey(key))
             {
-                Logs.ecritlog(2, String.Format("Mise à jour Jaldevik {0} annulée, une exécution est déjà en cours ({1}).", ateges.Nom, Threads[key].ThreadState));
+                Logs.ecritlog(Logs.LOG_BASIC, String.Format("Mise à jour Jaldevik {0} annulée, une exécution est déjà en cours ({1}).", ateges.Nom, Threads[key].ThreadState));
                 return;
             }
             Thread myThread = new Thread(new ParameterizedThreadStart(thMajJaldevik));
@@ -1497,7 +1497,7 @@ namespace PeldaRio
             string key = String.Format($"ITC_{itc.Id}_thMajDocs");
             if (Threads.ContainsKey(key))
             {
-                Logs.ecritlog(2, String.Format("Envoi des documents de la base déportée {0} annulée, une exécution est déjà en cours ({1}).", itc.Nom, Threads[key].ThreadState));
+                Logs.ecritlog(Logs.LOG_BASIC, String.Format("Envoi des documents de la base déportée {0} annulée, une exécution est déjà en cours ({1}).", itc.Nom, Threads[key].ThreadState));
                 return;
             }
             Thread myThread = new Thread(new ParameterizedThreadStart(thMajDocs));
@@ -1517,7 +1517,7 @@ namespace PeldaRio
             string key = String.Format($"ITC_{itc.Id}_thMajData");
             if (Threads.ContainsKey(key))
             {
-                Logs.ecritlog(2, String.Format("Mise à jour des données de la base déportée {0} annulée, une exécution est déjà en cours ({1}).", itc.Nom, Threads[key].ThreadState));
+                Logs.ecritlog(Logs.LOG_BASIC, String.Format("Mise à jour des données de la base déportée {0} annulée, une exécution est déjà en cours ({1}).", itc.Nom, Threads[key].ThreadState));
                 return;
             }
             Thread myThread = new Thread(new ParameterizedThreadStart(thMajData));

@@ -45,7 +45,7 @@ namespace ParamServiceJaldevik.Ctrl
             var itc = (ttItcRow) o;
             var ateges = itc.ttAtegesRow;
 
-            Logs.ecritlog(3, String.Format("Mise à jour des données - Thread {0}", Thread.CurrentThread.ManagedThreadId));
+            Logs.ecritlog(Logs.DEBUG, String.Format("Mise à jour des données - Thread {0}", Thread.CurrentThread.ManagedThreadId));
             CurrentCmd.MajData();
             ((FenetreBase) Fenetre).CacheProgbar();
         }
@@ -71,7 +71,7 @@ namespace ParamServiceJaldevik.Ctrl
             var itc = (ttItcRow) o;
             var ateges = itc.ttAtegesRow;
 
-            Logs.ecritlog(3, String.Format("Mise à jour des documents - Thread {0}", Thread.CurrentThread.ManagedThreadId));
+            Logs.ecritlog(Logs.DEBUG, String.Format("Mise à jour des documents - Thread {0}", Thread.CurrentThread.ManagedThreadId));
             CurrentCmd.MajDocs();
             ((FenetreBase) Fenetre).CacheProgbar();
         }
@@ -111,7 +111,7 @@ namespace ParamServiceJaldevik.Ctrl
                 }
 
                 db = itc.CheminBase;
-                Logs.ecritlog(3, String.Format("Varification status db {0} - Thread {1}", db, Thread.CurrentThread.ManagedThreadId));
+                Logs.ecritlog(Logs.DEBUG, String.Format("Varification status db {0} - Thread {1}", db, Thread.CurrentThread.ManagedThreadId));
                 var ateges = itc.ttAtegesRow;
                 // The status text and the application server name are read on the worker thread.
                 // Setting the name then starts the application server check, so the two checks
@@ -145,7 +145,7 @@ namespace ParamServiceJaldevik.Ctrl
                     return;
                 }
 
-                Logs.ecritlog(3, String.Format("Vérification status Appserver {0} - Thread {1}", T_AppsvDeporte.Text, Thread.CurrentThread.ManagedThreadId));
+                Logs.ecritlog(Logs.DEBUG, String.Format("Vérification status Appserver {0} - Thread {1}", T_AppsvDeporte.Text, Thread.CurrentThread.ManagedThreadId));
                 var ateges = itc.ttAtegesRow;
                 CurrentCmd.verifAppserver(T_AppsvDeporte.Text);
 
@@ -273,7 +273,7 @@ namespace ParamServiceJaldevik.Ctrl
             }
             catch (Exception error)
             {
-                Logs.ecritlog(1, String.Format("{0}", error));
+                Logs.ecritlog(Logs.ERROR, String.Format("{0}", error));
             }
         }
 
@@ -444,7 +444,7 @@ namespace ParamServiceJaldevik.Ctrl
         private void thStopSrv(object o)
         {
             var itc = (ttItcRow) o;
-            Logs.ecritlog(3, String.Format("Arrêt base déportée {0} - Thread {1}", itc.CheminBase, Thread.CurrentThread.ManagedThreadId));
+            Logs.ecritlog(Logs.DEBUG, String.Format("Arrêt base déportée {0} - Thread {1}", itc.CheminBase, Thread.CurrentThread.ManagedThreadId));
             ((FenetreBase) Fenetre).SetProgbarLibelle("Arrêt de la base déportée");
             ((FenetreBase) Fenetre).AfficheProgbar();
             this.Invoke(new Action(() => BtnStopSrv.Enabled = false));
@@ -460,7 +460,7 @@ namespace ParamServiceJaldevik.Ctrl
         private void thStartSrv(object o)
         {
             var itc = (ttItcRow) o;
-            Logs.ecritlog(3, String.Format("Démarrage base déportée {0} - Thread {1}", itc.CheminBase, Thread.CurrentThread.ManagedThreadId));
+            Logs.ecritlog(Logs.DEBUG, String.Format("Démarrage base déportée {0} - Thread {1}", itc.CheminBase, Thread.CurrentThread.ManagedThreadId));
             ((FenetreBase) Fenetre).SetProgbarLibelle("Démarrage de la base déportée");
             ((FenetreBase) Fenetre).AfficheProgbar();
             this.Invoke(new Action(() => BtnStartSrv.Enabled = false));

@@ -288,7 +288,7 @@ namespace ParamServiceJaldevik.Ctrl
         /// </summary>
         private void thCalculeTailleFichiers()
         {
-            Logs.ecritlog(3, string.Format("Calcul taille fichiers - Thread {0}", Thread.CurrentThread.ManagedThreadId));
+            Logs.ecritlog(Logs.DEBUG, string.Format("Calcul taille fichiers - Thread {0}", Thread.CurrentThread.ManagedThreadId));
             string[] files = Directory.GetFiles(CurrentAteges.DossierAteges, "*", SearchOption.TopDirectoryOnly);
             long nSize = 0;
             foreach (string file in files)
@@ -592,10 +592,10 @@ namespace ParamServiceJaldevik.Ctrl
         {
             DsAteges.ttItcRow itc = (DsAteges.ttItcRow)o;
             DsAteges.ttAtegesRow ateges = itc.ttAtegesRow;
-            Logs.ecritlog(3, string.Format("Installation Base embarquée - Thread {0}", Thread.CurrentThread.ManagedThreadId));
+            Logs.ecritlog(Logs.DEBUG, string.Format("Installation Base embarquée - Thread {0}", Thread.CurrentThread.ManagedThreadId));
             CurrentCmd.Mode = OpenedgeCmd.ModeEmbarquee;
             CurrentCmd.InstallBase(itc.CheminBase, T_ParamAppsv.Text);
-            Logs.ecritlog(2, string.Format("Retour InstallBase : {0} ({1})", CurrentCmd.ExitMessage, CurrentCmd.ExitCode));
+            Logs.ecritlog(Logs.LOG_BASIC, string.Format("Retour InstallBase : {0} ({1})", CurrentCmd.ExitMessage, CurrentCmd.ExitCode));
             // Settings are saved only after a successful install. A failure to save is ignored and
             // does not stop the status check.
             if (CurrentCmd.ExitCode == 0)
@@ -619,7 +619,7 @@ namespace ParamServiceJaldevik.Ctrl
                 return;
             }
 
-            Logs.ecritlog(2, "Vérification status DB");
+            Logs.ecritlog(Logs.LOG_BASIC, "Vérification status DB");
             VerifStatusDb();
             // Restart
             if (itc.ModeBaseDep == 1)
@@ -633,7 +633,7 @@ namespace ParamServiceJaldevik.Ctrl
         {
             DsAteges.ttItcRow itc = (DsAteges.ttItcRow)o;
             DsAteges.ttAtegesRow ateges = itc.ttAtegesRow;
-            Logs.ecritlog(3, string.Format("Installation Base secours - Thread {0}", Thread.CurrentThread.ManagedThreadId));
+            Logs.ecritlog(Logs.DEBUG, string.Format("Installation Base secours - Thread {0}", Thread.CurrentThread.ManagedThreadId));
             CurrentCmd.Mode = OpenedgeCmd.ModeSecours;
             CurrentCmd.InstallBase(itc.CheminBase, T_ParamAppsv.Text);
             // Unlike the embedded install, a failure here only shows the error. The status check

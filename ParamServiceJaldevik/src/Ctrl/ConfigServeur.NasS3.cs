@@ -26,7 +26,7 @@ namespace ParamServiceJaldevik.Ctrl
                 uUser = T_IdNAS.Text;
                 pPass = T_PasswordNAS.Text;
             }
-            IxnoRia.Logging.Logs.ecritlog(2, cmd.TypeCmd, "Envoi de la sauvegarde sur le NAS " + T_CheminNAS.Text);
+            IxnoRia.Logging.Logs.ecritlog(IxnoRia.Logging.Logs.LOG_BASIC, cmd.TypeCmd, "Envoi de la sauvegarde sur le NAS " + T_CheminNAS.Text);
             try
             {
                 //on crée la connexion à l'UNC / réseau
@@ -50,7 +50,7 @@ namespace ParamServiceJaldevik.Ctrl
                 // password.
                 CurrentBdd.MdpNASSauv = IxnoRia.Outils.Security.Encrypt(pPass, IxnoRia.Fct.OpenedgeCmd.KeySHA);
 
-                IxnoRia.Logging.Logs.ecritlog(2, cmd.TypeCmd, "Sauvegarde envoyée sur le NAS " + T_CheminNAS.Text);
+                IxnoRia.Logging.Logs.ecritlog(IxnoRia.Logging.Logs.LOG_BASIC, cmd.TypeCmd, "Sauvegarde envoyée sur le NAS " + T_CheminNAS.Text);
 
             }
             catch (Exception excep)
@@ -112,7 +112,7 @@ namespace ParamServiceJaldevik.Ctrl
             catch (Exception excep)
             {
                 L_EtatNAS.Invoke((MethodInvoker)(() => L_EtatNAS.Text = "Test non concluant : " + excep.Message));
-                IxnoRia.Logging.Logs.ecritlog(1, String.Format("Test non concluant : {0}", excep));
+                IxnoRia.Logging.Logs.ecritlog(IxnoRia.Logging.Logs.ERROR, String.Format("Test non concluant : {0}", excep));
             }
             Fenetre.CacheProgbar();
         }
@@ -129,7 +129,7 @@ namespace ParamServiceJaldevik.Ctrl
         {
             string zipfile = Path.Combine(cmdSauv.DossierSauvegarde, Path.ChangeExtension(Path.GetFileName(cmdSauv.CheminBDD), ".zip"));
 
-            IxnoRia.Logging.Logs.ecritlog(2, cmdSauv.TypeCmd, "Envoi de la sauvegarde sur le stockage S3 " + T_CheminS3.Text);
+            IxnoRia.Logging.Logs.ecritlog(IxnoRia.Logging.Logs.LOG_BASIC, cmdSauv.TypeCmd, "Envoi de la sauvegarde sur le stockage S3 " + T_CheminS3.Text);
 
             try
             {
@@ -141,12 +141,12 @@ namespace ParamServiceJaldevik.Ctrl
 
                 cli.SendFile("soldadex-" + T_Codsoc.Text, s3Path, new FileInfo(zipfile));
 
-                IxnoRia.Logging.Logs.ecritlog(2, cmdSauv.TypeCmd, "Sauvegarde envoyée sur le stockage S3 " + T_CheminS3.Text);
+                IxnoRia.Logging.Logs.ecritlog(IxnoRia.Logging.Logs.LOG_BASIC, cmdSauv.TypeCmd, "Sauvegarde envoyée sur le stockage S3 " + T_CheminS3.Text);
             }
             catch (Exception excep)
             {
                 L_EtatS3.Invoke((MethodInvoker)(() => L_EtatS3.Text = "Echec de l'envoi : " + excep.Message));
-                IxnoRia.Logging.Logs.ecritlog(1, cmdSauv.TypeCmd, string.Format("Echec de l'envoi : {0}", excep));
+                IxnoRia.Logging.Logs.ecritlog(IxnoRia.Logging.Logs.ERROR, cmdSauv.TypeCmd, string.Format("Echec de l'envoi : {0}", excep));
             }
 
             Fenetre.CacheProgbar();
@@ -182,7 +182,7 @@ namespace ParamServiceJaldevik.Ctrl
             catch (Exception excep)
             {
                 L_EtatS3.Invoke((MethodInvoker)(() => L_EtatS3.Text = "Test non concluant : " + excep.Message));
-                IxnoRia.Logging.Logs.ecritlog(1, String.Format("Test non concluant : {0}", excep));
+                IxnoRia.Logging.Logs.ecritlog(IxnoRia.Logging.Logs.ERROR, String.Format("Test non concluant : {0}", excep));
             }
             Fenetre.CacheProgbar();
         }
