@@ -42,9 +42,6 @@ namespace ParamServiceJaldevik.Ctrl
         /// </summary>
         private void thMajData(object o)
         {
-            var itc = (ttItcRow) o;
-            var ateges = itc.ttAtegesRow;
-
             Logs.ecritlog(Logs.DEBUG, String.Format("Mise à jour des données - Thread {0}", Thread.CurrentThread.ManagedThreadId));
             CurrentCmd.MajData();
             ((FenetreBase) Fenetre).CacheProgbar();
@@ -68,9 +65,6 @@ namespace ParamServiceJaldevik.Ctrl
 
         private void thMajDocs(object o)
         {
-            var itc = (ttItcRow) o;
-            var ateges = itc.ttAtegesRow;
-
             Logs.ecritlog(Logs.DEBUG, String.Format("Mise à jour des documents - Thread {0}", Thread.CurrentThread.ManagedThreadId));
             CurrentCmd.MajDocs();
             ((FenetreBase) Fenetre).CacheProgbar();
@@ -112,7 +106,6 @@ namespace ParamServiceJaldevik.Ctrl
 
                 db = itc.CheminBase;
                 Logs.ecritlog(Logs.DEBUG, String.Format("Varification status db {0} - Thread {1}", db, Thread.CurrentThread.ManagedThreadId));
-                var ateges = itc.ttAtegesRow;
                 // The status text and the application server name are read on the worker thread.
                 // Setting the name then starts the application server check, so the two checks
                 // always run in that order.
@@ -146,7 +139,6 @@ namespace ParamServiceJaldevik.Ctrl
                 }
 
                 Logs.ecritlog(Logs.DEBUG, String.Format("Vérification status Appserver {0} - Thread {1}", T_AppsvDeporte.Text, Thread.CurrentThread.ManagedThreadId));
-                var ateges = itc.ttAtegesRow;
                 CurrentCmd.verifAppserver(T_AppsvDeporte.Text);
 
                 // A non-zero ExitCode shows the command's own message. Zero shows the success
@@ -285,7 +277,6 @@ namespace ParamServiceJaldevik.Ctrl
         {
             if (CurrentItc.CheminBase == "") return;
 
-            var ateges = CurrentItc.ttAtegesRow;
             CurrentCmd.setAppserver(T_AppsvDeporte.Text);
 
             if (CurrentCmd.ExitCode != 0)
