@@ -94,7 +94,7 @@ namespace ParamServiceJaldevik
         }
 
         /// <summary>
-        /// With no database and no Ateges folder in the saved configuration, the OpenEdge scan runs
+        /// With no database and no Ateges folder in the saved configuration, the OpenEdge scan is started
         /// on a worker thread. Otherwise the saved tabs are shown. The two connectivity tests run
         /// on every show, each on its own thread.
         /// </summary>
@@ -117,12 +117,19 @@ namespace ParamServiceJaldevik
         }
 
         /// <summary>
-        /// Runs on a worker thread. It reads each DLC folder's properties\conmgr.properties and
+        /// Started on a worker thread, it runs on the window's thread, which owns the tabs and the
+        /// bound rows. It reads each DLC folder's properties\conmgr.properties and
         /// keeps the sections whose name starts with "database." (case-insensitive). It adds or
         /// updates one ttBDD row per database, saves, then rebuilds the database tabs.
         /// </summary>
         private void thAnalyseConfig()
         {
+            if (InvokeRequired)
+            {
+                Action A = delegate () { thAnalyseConfig(); };
+                Invoke(A);
+                return;
+            }
 
             Logs.ecritlog(Logs.DEBUG, "Analyse de l'installation OpenEdge");
             AfficheProgbar();
@@ -220,7 +227,7 @@ namespace ParamServiceJaldevik
         {
             SetProgbarLibelle("Nettoyage de la configuration précédente");
             // On initialise les onglets:
-            foreach (UltraTab tab in Ong_Bdd.Tabs)
+            foreach (UltraTab tab in Ong_Bdd.Tabs.Cast<UltraTab>().ToArray())
             {
                 if(tab.Key != "Aucun")
                     Ong_Bdd.Tabs.Remove(tab);
@@ -243,7 +250,7 @@ namespace ParamServiceJaldevik
         {
             SetProgbarLibelle("Nettoyage de la configuration précédente");
             // On initialise les onglets:
-            foreach (UltraTab tab in Ong_Ateges.Tabs)
+            foreach (UltraTab tab in Ong_Ateges.Tabs.Cast<UltraTab>().ToArray())
             {
                 if (tab.Key != "Aucun")
                     Ong_Ateges.Tabs.Remove(tab);

@@ -32,13 +32,17 @@ namespace ParamServiceJaldevik.Tests
             Assert.All(saved.ttBDD, r => Assert.Equal(Dlc, r.DossierOE));
             Assert.Equal("l'atelier", bases.Tabs["BDD_" + saved.ttBDD.ElementAt(1).Id].Text);
 
-            // The + of the database tabs scans again: same rows, path refreshed.
+            // The + of the database tabs scans again: same rows, path refreshed, the old tabs
+            // replaced on the window's thread.
+            List<System.Threading.Thread> removedOn = new List<System.Threading.Thread>();
+            bases.ControlRemoved += (s, e) => removedOn.Add(System.Threading.Thread.CurrentThread);
             WriteConmgr("prod", "/data2/prod", "l'atelier", "/data/atelier");
             bases.PerformNewTabButtonClick();
             PumpUntil(() => Params.GetConfig().ttBDD.First().CheminDb == "/data2/prod.db");
             PumpUntil(() => !Busy());
             Assert.Equal(2, Params.GetConfig().ttBDD.Count);
             Assert.Equal(3, bases.Tabs.Count);
+            Assert.Equal(new[] { System.Threading.Thread.CurrentThread, System.Threading.Thread.CurrentThread }, removedOn);
         }
 
         [Fact]

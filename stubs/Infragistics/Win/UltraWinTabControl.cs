@@ -76,7 +76,7 @@ namespace Infragistics.Win.UltraWinTabControl
         public bool Visible
         {
             get { return visible; }
-            set { visible = value; TabControl?.OnUi(() => TabControl?.TabVisibleChanged(this)); }
+            set { visible = value; TabControl?.TabVisibleChanged(this); }
         }
     }
 
@@ -103,18 +103,18 @@ namespace Infragistics.Win.UltraWinTabControl
 
         private void Insert(UltraTab tab)
         {
-            owner.OnUi(() => { list.Add(tab); owner.TabAdded(tab); });
+            list.Add(tab);
+            owner.TabAdded(tab);
         }
 
         public void Remove(UltraTab tab)
         {
-            owner.OnUi(() => { if (list.Remove(tab)) owner.TabRemoved(tab); });
+            if (list.Remove(tab)) owner.TabRemoved(tab);
         }
 
         public void Clear() { foreach (UltraTab t in list.ToArray()) Remove(t); }
 
-        /// <summary>Walks a copy, so tabs may be removed while walking.</summary>
-        public IEnumerator GetEnumerator() { return list.ToArray().GetEnumerator(); }
+        public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
     }
 
     public class UltraTabControl : Control, ISupportInitialize
@@ -192,15 +192,8 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public Control.ControlCollection SharedControls { get { return SharedControlsPage.Controls; } }
 
-        public UltraTab SelectedTab { get { return selected; } set { OnUi(() => Select(value)); } }
-        public UltraTab ActiveTab { get { return selected; } set { OnUi(() => Select(value)); } }
-
-        /// <summary>Changes of tabs made from another thread are done on the control's thread.</summary>
-        internal void OnUi(Action action)
-        {
-            if (InvokeRequired && IsHandleCreated) Invoke(action);
-            else action();
-        }
+        public UltraTab SelectedTab { get { return selected; } set { Select(value); } }
+        public UltraTab ActiveTab { get { return selected; } set { Select(value); } }
 
         private int HeaderHeight { get { return TabSize.Height > 0 ? TabSize.Height : Math.Max(Font.Height, ImageSize.Height) + 10; } }
 
