@@ -111,6 +111,14 @@ namespace ParamServiceJaldevik.Tests
             PumpUntil(() => (double)Field<InputNumeric>(c, "N_TailleCompta").Value == 0.25);
             Assert.Equal(1.5, Field<InputNumeric>(c, "N_TailleAteges").Value);
 
+            // A base path without extension: no base there, the appserver is asked (cancelled).
+            bool asked = false;
+            AnswerWhenAsked(f => { asked = f is FenetreSaisie; return asked ? DialogResult.Cancel : (DialogResult?)null; });
+            Field<InputText>(c, "T_ParamSec").Text = Path.Combine(Home, "deporte", "secours");
+            EditorButton(Field<InputText>(c, "T_ParamSec"));
+            Assert.True(asked);
+            Field<InputText>(c, "T_ParamSec").Text = "";
+
             // Remote base install: folder, type (FenetreChoix), appserver (FenetreSaisie).
             string dep = Path.Combine(Home, "deporte");
             PickFolder(dep);
@@ -160,6 +168,15 @@ namespace ParamServiceJaldevik.Tests
                 new[] { boxes[1], boxes[3], boxes[5] });
             Assert.Equal(new[] { false, false, true }, new[] { File.Exists(Path.Combine(Ateges, "vieux.log")), Directory.Exists(Path.Combine(Ateges, "vide")), Directory.Exists(Path.Combine(Home, "vide")) });
             Assert.False(File.Exists(Path.Combine(Ateges, "Compta", "ecr2019.dat")));
+        }
+
+        [Fact]
+        public void MissingAtegesFolderIsReportedInTheLogByTheSizeScan()
+        {
+            Directory.Delete(Ateges, true);
+            OpenClient();
+            string log = Path.Combine(Home, "Logs", "Param-" + DateTime.Today.ToString("yyyyMMdd") + ".log");
+            PumpUntil(() => File.ReadAllText(log).Contains("DirectoryNotFoundException"));
         }
 
         [Fact]

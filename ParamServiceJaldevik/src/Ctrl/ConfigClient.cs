@@ -289,30 +289,37 @@ namespace ParamServiceJaldevik.Ctrl
         private void thCalculeTailleFichiers()
         {
             Logs.ecritlog(Logs.DEBUG, string.Format("Calcul taille fichiers - Thread {0}", Thread.CurrentThread.ManagedThreadId));
-            string[] files = Directory.GetFiles(CurrentAteges.DossierAteges, "*", SearchOption.TopDirectoryOnly);
-            long nSize = 0;
-            foreach (string file in files)
+            try
             {
-                FileInfo fi = new FileInfo(file);
-                if (isOkSupprAteges(fi))
-                    nSize = nSize + fi.Length;
-            }
-            // Bytes are shown in GB. Dividing by 1024.0 first keeps the fraction, so 1610612736
-            // bytes gives 1.5.
-            this.setNumericValue(N_TailleAteges, (nSize / 1024.0 / 1024 / 1024));
-            
-            nSize = 0;
-            if (Directory.Exists(Path.Combine(CurrentAteges.DossierAteges, "Compta")))
-            {
-                files = Directory.GetFiles(Path.Combine(CurrentAteges.DossierAteges, "Compta"), "*", SearchOption.TopDirectoryOnly);
+                string[] files = Directory.GetFiles(CurrentAteges.DossierAteges, "*", SearchOption.TopDirectoryOnly);
+                long nSize = 0;
                 foreach (string file in files)
                 {
                     FileInfo fi = new FileInfo(file);
-                    if (isOkSupprCompta(fi))
+                    if (isOkSupprAteges(fi))
                         nSize = nSize + fi.Length;
                 }
+                // Bytes are shown in GB. Dividing by 1024.0 first keeps the fraction, so 1610612736
+                // bytes gives 1.5.
+                this.setNumericValue(N_TailleAteges, (nSize / 1024.0 / 1024 / 1024));
+            
+                nSize = 0;
+                if (Directory.Exists(Path.Combine(CurrentAteges.DossierAteges, "Compta")))
+                {
+                    files = Directory.GetFiles(Path.Combine(CurrentAteges.DossierAteges, "Compta"), "*", SearchOption.TopDirectoryOnly);
+                    foreach (string file in files)
+                    {
+                        FileInfo fi = new FileInfo(file);
+                        if (isOkSupprCompta(fi))
+                            nSize = nSize + fi.Length;
+                    }
+                }
+                this.setNumericValue(N_TailleCompta, (nSize / 1024.0 / 1024 / 1024));
             }
-            this.setNumericValue(N_TailleCompta, (nSize / 1024.0 / 1024 / 1024));
+            catch (Exception error)
+            {
+                Logs.ecritlog(Logs.ERROR, String.Format("{0}", error));
+            }
         }
 
         private void setNumericValue(InputNumeric vNum, double value)
@@ -493,7 +500,7 @@ namespace ParamServiceJaldevik.Ctrl
                 // The type is the file name without its extension, e.g.
                 // "D:\Bases\secours\secours.db" gives "secours". Only "secours" and "embarquee"
                 // start an installation further down.
-                strType = fi0.Name.Replace(fi0.Extension, string.Empty);
+                strType = Path.GetFileNameWithoutExtension(fi0.Name);
             }
             if (T_ParamSec.Text == "")
             {
