@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
@@ -42,16 +43,16 @@ namespace PeldaRio
         public const string Version = "0.0.30";
 
         private TcpListener tcp;
-        private StreamReader sr;
-        private NetworkStream ns;
+        [ThreadStatic] private static StreamReader sr;
+        [ThreadStatic] private static NetworkStream ns;
         private TcpClient cli;
-        private StreamWriter sw;
+        [ThreadStatic] private static StreamWriter sw;
         private WebSocket wcli = new WebSocket("ws://licences.soldadex.example:3010");
         private string FtpUser = "<FTP_USER>";
         private string FtpPwd = "<FTP_PASSWORD>";
         private string FtpUrl = "ftp://ftp.soldadex.example/90-SERVICEITECK";
         private string appdir;
-        private SerialPort com;
+        [ThreadStatic] private static SerialPort com;
 
         private System.Timers.Timer timerGestion;
         private bool StopByMaj = false;
@@ -97,7 +98,7 @@ namespace PeldaRio
         Dictionary<int, DateTime> NextMajData = new Dictionary<int, DateTime>();
         Dictionary<int, DateTime> NextMajDocs = new Dictionary<int, DateTime>();
         Dictionary<string, OpenedgeCmd> Commands = new Dictionary<string, OpenedgeCmd>();
-        Dictionary<string, Thread> Threads = new Dictionary<string, Thread>();
+        IDictionary<string, Thread> Threads = new ConcurrentDictionary<string, Thread>();
         Dictionary<Thread, Thread> WaitsFor = new Dictionary<Thread, Thread>();
 
         public ServiceJaldevik()
@@ -887,6 +888,7 @@ namespace PeldaRio
             catch (Exception e)
             {
                 Logs.ecritlog(Logs.ERROR, e.Message);
+                cli.Close();
             }
         }
         void Puit()
@@ -905,13 +907,19 @@ namespace PeldaRio
                 com.DtrEnable = true;
                 com.ReadTimeout = 10000;
                 com.Open();
-                string strligne = com.ReadLine();
-                while (strligne != "END")
+                try
                 {
-                    sw.WriteLine(strligne);
-                    strligne = com.ReadLine();
+                    string strligne = com.ReadLine();
+                    while (strligne != "END")
+                    {
+                        sw.WriteLine(strligne);
+                        strligne = com.ReadLine();
+                    }
                 }
-                com.Close();
+                finally
+                {
+                    com.Close();
+                }
             }
             else if (puit.StartsWith("GIMEL:"))
             {
@@ -957,7 +965,7 @@ namespace PeldaRio
                                 while (ptrBytesRead > 1)
                                 {
                                     fileStream.Write(ptrBuffer, 0, ptrBytesRead);
-                                    ptrBytesRead = CeReadFile(h, ptrBuffer, bufferSize, ref ptrBytesRead, 0);
+                                    CeReadFile(h, ptrBuffer, bufferSize, ref ptrBytesRead, 0);
                                 }
                                 CeCloseHandle(h);
                                 fileStream.Flush();

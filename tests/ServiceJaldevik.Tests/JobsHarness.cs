@@ -86,7 +86,7 @@ namespace ServiceJaldevik.Tests
         public static void Tick(PeldaRio.ServiceJaldevik svc)
         {
             Call(svc, "TimerGestion_Elapsed", null, null);
-            foreach (Thread t in Field<Dictionary<string, Thread>>(svc, "Threads").Values.ToArray()) t.Join(TimeSpan.FromSeconds(60));
+            foreach (Thread t in Field<IDictionary<string, Thread>>(svc, "Threads").Values.ToArray()) t.Join(TimeSpan.FromSeconds(60));
             Field<Thread>(svc, "thMajService")?.Join(TimeSpan.FromSeconds(60));
         }
 

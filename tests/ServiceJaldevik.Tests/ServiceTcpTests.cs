@@ -4,6 +4,8 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace ServiceJaldevik.Tests
@@ -57,7 +59,7 @@ namespace ServiceJaldevik.Tests
         }
 
         [Fact]
-        public void PuitComReadsTheCollectorUntilEnd()
+        public void PuitComReadsTheCollectorUntilEndWhileAnotherClientIsServed_ASilentCollectorLeavesThePortClosed()
         {
             using (var h = new ServiceHost())
             {
@@ -65,8 +67,15 @@ namespace ServiceJaldevik.Tests
                 h.Outils.Puit = "COM5";
                 h.Pty("COM5");
                 h.Start();
-                h.Peer("serial/peer.py", "puit COM5.peer lignes.txt --delay 1");
-                Assert.Equal("3760001234567;2\n3760007654321;5\n", h.Send("PUIT\n").Replace("\r\n", "\n"));
+                Assert.Equal("", h.Send("PUIT\n"));
+                string pty = ServiceHost.Run("readlink", "-f " + Path.Combine(h.Dir, "COM5")).Trim();
+                Assert.DoesNotContain(pty, ServiceHost.Run("ls", "-l /proc/" + File.ReadAllText(h.LockFile).Trim() + "/fd"));
+
+                h.Peer("serial/peer.py", "puit COM5.peer lignes.txt --delay 3");
+                var puit = Task.Run(() => h.Send("PUIT\n"));
+                ServiceHost.Wait(() => Regex.Matches(h.Log, "PUIT - COM5").Count == 2, "collector asked");
+                Assert.Equal("Aucune configuration\n", h.Send("CONFIG\nGET\n").Replace("\r\n", "\n"));
+                Assert.Equal("3760001234567;2\n3760007654321;5\n", puit.Result.Replace("\r\n", "\n"));
             }
         }
 
