@@ -175,8 +175,8 @@ namespace ParamServiceJaldevik.Tests
         {
             Directory.Delete(Ateges, true);
             OpenClient();
-            string log = Path.Combine(Home, "Logs", "Param-" + DateTime.Today.ToString("yyyyMMdd") + ".log");
-            PumpUntil(() => File.ReadAllText(log).Contains("DirectoryNotFoundException"));
+            string logs = Path.Combine(Home, "Logs");
+            PumpUntil(() => Directory.Exists(logs) && Directory.GetFiles(logs, "*.log").Any(f => File.ReadAllText(f).Contains("DirectoryNotFoundException")));
         }
 
         [Fact]
